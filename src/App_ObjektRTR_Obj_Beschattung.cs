@@ -1,0 +1,111 @@
+/*
+ * Describes Obj_Beschattung, the only OT_SHADING communication object of App_ObjektRTR, created
+ * with the number 30. Its existence depends on a parameter one level higher than most here: child
+ * 10 of top-level parameter 1 must exist and equal 1. Create builds the object via the private
+ * constructor, which binds the application before Initialize.
+ */
+namespace MELMENEX.jaltaLor.ProductDatabase
+{
+	using PDBEnums = MELMENEX.jaltaLor.PDBEnums;
+	using ProductData = MELMENEX.jaltaLor.ProductData;
+
+	public partial class App_ObjektRTR : ProductData.Application
+	{
+		public class Obj_Beschattung : ProductData.CommunicationObject
+		{
+			/// <summary>
+			/// OPTIONAL: If you use a customized constructor then the code in the
+			/// InitializeApplicationSettings method will not be invoked. So you
+			/// should invoke the code from InitializeApplicationSettings within
+			/// this constructor.
+			/// <example>
+			/// <code language="cs">
+			/// // Constructor of a communication object named 'SampleCommunicationObject' of a KNX parameter type object.
+			/// private Obj_SampleCommunicationObject(MELMENEX.jaltaLor.ProductData.Application application)
+			/// {
+			/// 	this.Application = application;
+			/// 	base.Initialize(5, true, true, false, false, false, false, true, (byte)3, (MELMENEX.jaltaLor.PDBEnums.ObjectType)1, 7, "Text_SampleCommunicationObject", null);
+			/// }
+			/// </code>
+			/// </example>
+			/// </summary>
+			/// <param name="application">The application that owns this object</param>
+			private Obj_Beschattung(ProductData.Application application) : base()
+			{
+				// Set before Initialize; Exists reads the parameters through it.
+				this.Application = application;
+
+				// Flag pattern shared with Obj_Sommerkompensation and Obj_SollwertSlave, in which
+				// the second and sixth flags are false and the third is true.
+				base.Initialize(30, true, false, true, false, false, false, true, (byte)3, PDBEnums.ObjectType.OT_SHADING, 30, "Text_Beschattung", null);
+			}
+
+			/// <summary>
+			/// This method is only used if you create at least one customized constructor (which is needed if you have more then seven arguments).
+			/// <example>
+			/// <code language="cs">
+			/// public static Obj_SampleCommunicationObject Create(MELMENEX.jaltaLor.ProductData.Application application)
+			/// {
+			///		return new Obj_SampleCommunicationObject(application);
+			/// }
+			/// </code>
+			/// </example>
+			/// </summary>
+			/// <param name="application">The application that owns the communication object.</param>
+			/// <returns>Communication object of the application.</returns>
+			public static Obj_Beschattung Create(ProductData.Application application)
+			{
+				// New instance per call.
+				return new Obj_Beschattung(application);
+			}
+
+			/// <summary>
+			/// This property indicates if the communication object is used in this application or not.
+			/// All request to visibility of the communication object are routed to this property.
+			/// </summary>
+			/// <remarks>
+			/// This property is OPTIONAL.
+			/// </remarks>
+			/// <remarks>
+			/// <para>The default value is <b>True</b>.</para>
+			/// <para>You can use this property especially to decide if a communication object is used or not by a parameter setting.</para>
+			/// </remarks>
+			/// <example>
+			/// <code language="cs">
+			/// public override bool Exists
+			/// {
+			///		get
+			///		{
+			///			if (Application.Parameters[0].Exists &amp;&amp; System.Convert.ToInt64(Application.Parameters[0].ParameterValue) == 0))
+			///			{
+			///				return true;
+			///			}
+			///			else
+			///			{
+			///				return false;
+			///			}
+			///		}
+			/// }
+			/// </code>
+			/// </example>
+			public override bool Exists
+			{
+				get
+				{
+					// Only the path [1][10] is read. Example: 1 gives true, while 0 or 2 gives
+					// false. A missing parameter gives false without its value being converted,
+					// because && stops at a false Exists.
+					if (Application.Parameters[1].Parameters[10].Exists && (System.Convert.ToInt64(Application.Parameters[1].Parameters[10].ParameterValue) == 1))
+					{
+						return true;
+					}
+					else
+					{
+						// Also the result when [1][10] does not exist.
+						return false;
+					}
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,124 @@
+/*
+ * Describes Obj_SollwertKuehlenStandby, an OT_TEMP communication object of App_ObjektRTR created
+ * with the number 15. Exists runs in two steps. A combined condition requires [1][5] to equal 1
+ * and [3][0] to equal 3 or 2. Only then must [6][0][2] equal 1. Obj_SollwertKuehlenNacht uses the
+ * same test with the alternatives in the other order, so both objects exist together. Create
+ * builds instances through the private constructor.
+ */
+namespace MELMENEX.jaltaLor.ProductDatabase
+{
+	using PDBEnums = MELMENEX.jaltaLor.PDBEnums;
+	using ProductData = MELMENEX.jaltaLor.ProductData;
+
+	public partial class App_ObjektRTR : ProductData.Application
+	{
+		public class Obj_SollwertKuehlenStandby : ProductData.CommunicationObject
+		{
+			/// <summary>
+			/// OPTIONAL: If you use a customized constructor then the code in the
+			/// InitializeApplicationSettings method will not be invoked. So you
+			/// should invoke the code from InitializeApplicationSettings within
+			/// this constructor.
+			/// <example>
+			/// <code language="cs">
+			/// // Constructor of a communication object named 'SampleCommunicationObject' of a KNX parameter type object.
+			/// private Obj_SampleCommunicationObject(MELMENEX.jaltaLor.ProductData.Application application)
+			/// {
+			/// 	this.Application = application;
+			/// 	base.Initialize(5, true, true, false, false, false, false, true, (byte)3, (MELMENEX.jaltaLor.PDBEnums.ObjectType)1, 7, "Text_SampleCommunicationObject", null);
+			/// }
+			/// </code>
+			/// </example>
+			/// </summary>
+			/// <param name="application">The application that owns this object</param>
+			private Obj_SollwertKuehlenStandby(ProductData.Application application) : base()
+			{
+				// Set first; both steps of Exists read through Application.
+				this.Application = application;
+
+				// Flags match the other Sollwert objects; 15 appears as first and eleventh
+				// argument.
+				base.Initialize(15, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_TEMP, 15, "Text_BasissollwertKuehlenStandby", null);
+			}
+
+			/// <summary>
+			/// This method is only used if you create at least one customized constructor (which is needed if you have more then seven arguments).
+			/// <example>
+			/// <code language="cs">
+			/// public static Obj_SampleCommunicationObject Create(MELMENEX.jaltaLor.ProductData.Application application)
+			/// {
+			///		return new Obj_SampleCommunicationObject(application);
+			/// }
+			/// </code>
+			/// </example>
+			/// </summary>
+			/// <param name="application">The application that owns the communication object.</param>
+			/// <returns>Communication object of the application.</returns>
+			public static Obj_SollwertKuehlenStandby Create(ProductData.Application application)
+			{
+				// Returns a fresh instance on every call.
+				return new Obj_SollwertKuehlenStandby(application);
+			}
+
+			/// <summary>
+			/// This property indicates if the communication object is used in this application or not.
+			/// All request to visibility of the communication object are routed to this property.
+			/// </summary>
+			/// <remarks>
+			/// This property is OPTIONAL.
+			/// </remarks>
+			/// <remarks>
+			/// <para>The default value is <b>True</b>.</para>
+			/// <para>You can use this property especially to decide if a communication object is used or not by a parameter setting.</para>
+			/// </remarks>
+			/// <example>
+			/// <code language="cs">
+			/// public override bool Exists
+			/// {
+			///		get
+			///		{
+			///			if (Application.Parameters[0].Exists &amp;&amp; System.Convert.ToInt64(Application.Parameters[0].ParameterValue) == 0))
+			///			{
+			///				return true;
+			///			}
+			///			else
+			///			{
+			///				return false;
+			///			}
+			///		}
+			/// }
+			/// </code>
+			/// </example>
+			public override bool Exists
+			{
+				get
+				{
+					// Both clauses must hold. Because && short-circuits, [3][0] is read only after
+					// [1][5] passes. Example: [1][5] = 1 and [3][0] = 1 fails here, so [6][0][2]
+					// is never read.
+					if ((Application.Parameters[1].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[1].Parameters[5].ParameterValue) == 1))
+						&& ((Application.Parameters[3].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) == 3))
+							|| (Application.Parameters[3].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) == 2))))
+					{
+						// Example: [1][5] = 1, [3][0] = 3 and [6][0][2] = 1 gives true; [6][0][2]
+						// = 0 gives false.
+						if (Application.Parameters[6].Parameters[0].Parameters[2].Exists && (System.Convert.ToInt64(Application.Parameters[6].Parameters[0].Parameters[2].ParameterValue) == 1))
+						{
+							return true;
+						}
+						else
+						{
+							return false;
+						}
+					}
+					else
+					{
+						// Reached when the combined condition fails, including when either
+						// parameter is missing.
+						return false;
+					}
+				}
+			}
+		}
+	}
+}

@@ -15,28 +15,19 @@ namespace Example
 	{
 		public static int Main(string[] args)
 		{
-			var type = typeof(CUIdentifier).Assembly.GetType("MELMENEX.jaltaLor.ProductDatabase." + args[0]);
-			if (type == null || !type.IsSubclassOf(typeof(Application)))
+			var application = Load(args[0]);
+			if (application == null)
 			{
 				Console.WriteLine("unknown application: " + args[0]);
 				return 1;
 			}
-			var application = (Application)type.GetMethod("Create", new[] { typeof(Channel) }).Invoke(null, new object[] { new Channel() });
-
-			CUIdentifier.UpdateApplication(application);
-			UpdateParameters(application.Parameters);
-
 			for (int i = 1; i < args.Length; i++)
 			{
-				var assignment = args[i].Split('=', 2);
-				var parameter = Find(application, assignment[0]);
-				if (parameter == null)
+				if (!Set(application, args[i]))
 				{
-					Console.WriteLine("no parameter at path " + assignment[0]);
+					Console.WriteLine("no parameter at path " + args[i].Split('=')[0]);
 					return 1;
 				}
-				parameter.ParameterValue = long.TryParse(assignment[1], out long number)
-					? number : (object)double.Parse(assignment[1], CultureInfo.InvariantCulture);
 			}
 
 			Console.WriteLine(application.NameKey);
@@ -49,16 +40,32 @@ namespace Example
 			return 0;
 		}
 
-		private static void UpdateParameters(Parameter[] parameters)
+		/// <summary>Creates the application with its static Create and calls the hooks; null for an unknown name.</summary>
+		public static Application Load(string className)
 		{
-			foreach (var parameter in parameters)
-			{
-				CUIdentifier.UpdateParameter(parameter, 0);
-				UpdateParameters(parameter.Parameters);
-			}
+			var type = typeof(CUIdentifier).Assembly.GetType("MELMENEX.jaltaLor.ProductDatabase." + className);
+			if (type == null || !type.IsSubclassOf(typeof(Application)))
+				return null;
+			var application = (Application)type.GetMethod("Create", new[] { typeof(Channel) }).Invoke(null, new object[] { new Channel() });
+
+			CUIdentifier.UpdateApplication(application);
+			UpdateParameters(application.Parameters);
+			return application;
 		}
 
-		private static Parameter Find(Application application, string path)
+		/// <summary>Sets "path=value"; false when the path leads to no parameter.</summary>
+		public static bool Set(Application application, string assignment)
+		{
+			var parts = assignment.Split('=', 2);
+			var parameter = Find(application, parts[0]);
+			if (parameter == null)
+				return false;
+			parameter.ParameterValue = long.TryParse(parts[1], out long number)
+				? number : (object)double.Parse(parts[1], CultureInfo.InvariantCulture);
+			return true;
+		}
+
+		public static Parameter Find(Application application, string path)
 		{
 			var parameters = application.Parameters;
 			Parameter parameter = null;
@@ -70,6 +77,15 @@ namespace Example
 				parameters = parameter.Parameters;
 			}
 			return parameter;
+		}
+
+		private static void UpdateParameters(Parameter[] parameters)
+		{
+			foreach (var parameter in parameters)
+			{
+				CUIdentifier.UpdateParameter(parameter, 0);
+				UpdateParameters(parameter.Parameters);
+			}
 		}
 
 		private static void Print(Parameter[] parameters, string parentPath, int depth)

@@ -92,13 +92,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					// Convert.ToInt64 runs only when [9][0] exists and throws if that value is not
 					// numeric.
-					if (Application.Parameters[9].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[9].Parameters[0].ParameterValue) != 1)
+					if (Application.Parameters[9].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[9].Parameters[0].ParameterValue) == 1)
 					{
 						return true;
 					}
 					else
 					{
-						return true;
+						return false;
 					}
 
 				}

@@ -108,7 +108,7 @@ namespace ProductDatabase.Tests
 		{
 			var app = Host.Load("App_KurzLangTasteTBA", "0.0=1", "0.1=1", "0.2=2");
 
-			Assert.Equal(new[] { "Text_WertSchaltenbeikurzerBedienung:Dimm", "Text_WertSchaltenbeilangerBedienung:Dimm" }, app.Objects());
+			Assert.Equal(new[] { "Text_WertSchaltenbeikurzerBedienung:Percent1", "Text_WertSchaltenbeilangerBedienung:Percent1" }, app.Objects());
 			Assert.True(app.Exists("1.0") && app.Exists("1.5") && app.Exists("1.8"));
 			Assert.False(app.Exists("1.6") || app.Exists("1.7") || app.Exists("1.1"));
 		}

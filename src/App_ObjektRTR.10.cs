@@ -18,7 +18,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_LengthParameterSet(Application application)
 			{
 				this.Application = application ;
-				this.Initialize(0,AddressAttribute.NoAddressAttribute,1,255,0,0,ParameterType.ParameterTypeParam3,Var_LengthParameterSet.Create(),0,false,0,"Text_LengthParameterSet",null);
+				this.Initialize(1,AddressAttribute.NoAddressAttribute,1,255,0,0,ParameterType.ParameterTypeParam3,Var_LengthParameterSet.Create(),0,false,0,"Text_LengthParameterSet",null);
 			}
 
 			public static Par_LengthParameterSet Create(Application application)

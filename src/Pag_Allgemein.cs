@@ -43,7 +43,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_GrundtaktZeitbasis(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(8,AddressAttribute.NoAddressAttribute,1,255,0,0,ParameterType.ParameterTypeParam3,Var_GrundtaktZeitbasis.Create(),0,true,0,"Text_GrundtaktZeitbasis","hlpTxt$App_ObjektRTR$Par_GrundtaktZeitbasis");
+					this.Initialize(6,AddressAttribute.NoAddressAttribute,1,255,0,0,ParameterType.ParameterTypeParam3,Var_GrundtaktZeitbasis.Create(),0,true,0,"Text_GrundtaktZeitbasis","hlpTxt$App_ObjektRTR$Par_GrundtaktZeitbasis");
 				}
 
 				public static Par_GrundtaktZeitbasis Create(Parameter parameter)
@@ -131,7 +131,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					this.ParentParameter = parameter;
 					// The same stored bit as Par_CF1_OnOffInvisible; only the tenth value differs.
-					this.Initialize(9,AddressAttribute.NoAddressAttribute,1,2,1,0,ParameterType.ParameterTypeParam1,Var_CF1_OnOff.Create(),0,true,0,"Text_RegelungEinAus","hlpTxt$App_ObjektRTR$Par_CF1_OnOff");
+					this.Initialize(17,AddressAttribute.NoAddressAttribute,1,4,2,0,ParameterType.ParameterTypeParam1,Var_CF1_OnOff.Create(),0,true,0,"Text_RegelungEinAus","hlpTxt$App_ObjektRTR$Par_CF1_OnOff");
 				}
 
 				public static Par_CF1_OnOffVisible Create(Parameter parameter)
@@ -163,7 +163,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Par_CF1_OnOffInvisible(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(9,AddressAttribute.NoAddressAttribute,1,2,1,0,ParameterType.ParameterTypeParam1,Var_CF1_OnOff.Create(),0,false,0,"Text_RegelungEinAus",null);
+					this.Initialize(17,AddressAttribute.NoAddressAttribute,1,4,2,0,ParameterType.ParameterTypeParam1,Var_CF1_OnOff.Create(),0,false,0,"Text_RegelungEinAus",null);
 				}
 
 				public static Par_CF1_OnOffInvisible Create(Parameter parameter)

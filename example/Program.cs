@@ -15,6 +15,11 @@ namespace Example
 	{
 		public static int Main(string[] args)
 		{
+			if (args.Length == 0)
+			{
+				Console.WriteLine("Usage: Example <ApplicationClassName> [path=value ...]");
+				return 1;
+			}
 			var application = Load(args[0]);
 			if (application == null)
 			{
@@ -23,9 +28,16 @@ namespace Example
 			}
 			for (int i = 1; i < args.Length; i++)
 			{
+				var parts = args[i].Split('=', 2);
 				if (!Set(application, args[i]))
 				{
-					Console.WriteLine("no parameter at path " + args[i].Split('=')[0]);
+					Console.WriteLine("no parameter at path " + parts[0]);
+					return 1;
+				}
+				var parameter = Find(application, parts[0]);
+				if (parameter.Variable is VariableEnum variable && !(parameter.ParameterValue is long position && position >= 0 && position < variable.Options.Count))
+				{
+					Console.WriteLine("no option " + parts[1] + " at path " + parts[0]);
 					return 1;
 				}
 			}

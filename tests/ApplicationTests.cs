@@ -167,6 +167,12 @@ namespace ProductDatabase.Tests
 			Assert.Equal(1, Program.Main(new[] { "App_Unbekannt" }));
 			Assert.Equal(1, Program.Main(new[] { "App_StufenschalterTasteTBA", "0.7=1" }));
 			Assert.Contains("no parameter at path 0.7", output.ToString());
+
+			output.GetStringBuilder().Clear();
+			Assert.Equal(1, Program.Main(new string[0]));
+			Assert.Equal(1, Program.Main(new[] { "App_SchaltenTasteTBA", "0=1" }));
+			Assert.Equal(1, Program.Main(new[] { "App_DimmenWippeTBA", "0.1=-1" }));
+			Assert.Equal("Usage: Example <ApplicationClassName> [path=value ...]\nno option 1 at path 0\nno option -1 at path 0.1\n".Replace("\n", System.Environment.NewLine), output.ToString());
 		}
 	}
 }

@@ -144,6 +144,24 @@ namespace ProductDatabase.Tests
 		}
 
 		[Fact]
+		public void Led_ProximityAlarmAndSceneFollowTheirSettingsAndZones1And5()
+		{
+			// Status light, 1 byte: zone 5 alone opens the proximity object; alarm and scene also need zone 1.
+			var app = Host.Load("App_Led_TBA", "0.1=1", "0.6=0", "0.32=2", "1.1=1", "1.3=1", "1.4=1");
+			Assert.Equal(new[] { "Text_Status:Percent", "Text_Beleuchtung:Trigger" }, app.Objects());
+
+			Program.Set(app, "0.6=1");
+			Assert.Equal(new[] { "Text_Status:Percent", "Text_Beleuchtung:Trigger", "Text_Alarm:Alarm", "Text_Szenenspeicherung:Scene" }, app.Objects());
+
+			Program.Set(app, "1.1=0");
+			Program.Set(app, "1.4=0");
+			Assert.Equal(new[] { "Text_Status:Percent", "Text_Szenenspeicherung:Scene" }, app.Objects());
+
+			app = Host.Load("App_Led_TBA", "0.0=1", "0.39=1", "1.3=0", "1.4=1");
+			Assert.Equal(new[] { "Text_Alarm:Alarm" }, app.Objects());
+		}
+
+		[Fact]
 		public void CUIdentifier_HooksAcceptAndLeaveValuesAlone()
 		{
 			var app = Host.Load("App_SchaltenTasteTBA");

@@ -446,9 +446,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				}
 
 				/// <summary>
-				/// Choice list for the selector. The stored long of the chosen entry is what
+				/// Choice list for the selector. The position of the chosen entry is what
 				/// ParameterValue yields and what the getters pass to Convert.ToInt64 before
-				/// comparing with the constants 0 to 8.
+				/// comparing with the constants 0 to 8; the long is the size code the 0x0C field stores.
 				/// </summary>
 				public class Var_Objekttyp : MELMENEX.jaltaLor.ProductData.VariableEnum
 				{

@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         /// <summary>
                         /// Five choices coded 1 to 5 in list order. Code that compares this
-                        /// setting's value must use these codes, not zero-based list positions.
+                        /// setting's value uses the zero-based list positions 0 to 4, not these codes.
                         /// </summary>
                         private Var_ReglertypHeizen()
                         {

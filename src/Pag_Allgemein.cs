@@ -1,10 +1,10 @@
 /*
  * The general page of App_ObjektRTR, Application.Parameters[1]: its constructor, Create, and the
  * Parameters getter that builds its sixteen settings in ParameterIndex order, with the settings at
- * positions 0 to 9 (App_ObjektRTR.3.cs holds 10 to 15). Obj_RegelungSchalten reads positions 3 and
- * 4, the Obj_Sollwert objects position 5 and Obj_SollwertSlave position 6, each for the value 1.
- * Positions 3 and 4 describe the same stored bit: the visible variant while the controller is no
- * extension unit (position 12 at 0), the hidden one while it is (position 12 at 1).
+ * positions 0 to 9 (App_ObjektRTR.AllgemeinTemperaturErfassung.cs holds 10 to 15). Obj_RegelungSchalten
+ * reads positions 3 and 4, the Obj_Sollwert objects position 5 and Obj_SollwertSlave position 6, each
+ * for the value 1. Positions 3 and 4 describe the same stored bit: the visible variant while the
+ * controller is no extension unit (position 12 at 0), the hidden one while it is (position 12 at 1).
  */
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;

@@ -1,10 +1,10 @@
 /*
- * The settings of Pag_ReglerAllgemein, Application.Parameters[3], at positions 2 to 5, and the
- * option list of Par_CF1_UmschaltungHeizenKuehlen at position 1 (App_ObjektRTR.3.cs holds the page
- * and positions 0 and 1). Position 2 chooses one actuating-value object for heating and cooling (0)
- * or one each (1), as the Obj_Stellgroesse objects read it; position 3 does the same for the
- * additional stage and the Obj_Zusatzstufe objects. Positions 4 and 5 switch the additional
- * heating and cooling stage on (1), which shows Pag_ZusatzstufeHeizen and Pag_ZusatzstufeKuehlen.
+ * The settings of Pag_ReglerAllgemein, Application.Parameters[3], at positions 2 to 5, and the option
+ * list of Par_CF1_UmschaltungHeizenKuehlen at position 1 (App_ObjektRTR.AllgemeinTemperaturErfassung.cs
+ * holds the page and positions 0 and 1). Position 2 chooses one actuating-value object for heating and
+ * cooling (0) or one each (1), as the Obj_Stellgroesse objects read it; position 3 does the same for
+ * the additional stage and the Obj_Zusatzstufe objects. Positions 4 and 5 switch the additional heating
+ * and cooling stage on (1), which shows Pag_ZusatzstufeHeizen and Pag_ZusatzstufeKuehlen.
  */
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;

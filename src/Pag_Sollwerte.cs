@@ -1,11 +1,11 @@
 /*
  * The setpoint page of App_ObjektRTR, Application.Parameters[6]: its constructor, Create, the
  * Parameters getter in ParameterIndex order and the sub-pages before Pag_SollwerteKuehlen
- * (App_ObjektRTR.4.cs). On Pag_SollwerteAllgemein, child 2 sets the setpoints incrementally (0) or
- * absolutely (1), which the cooling setpoints and the Obj_Sollwert objects read; child 3 at 2
- * renames Obj_SollwertHeizenKomfort to the middle of the dead zone; child 4 at 0 or 2 shows the
- * cooling base setpoint for heating and cooling. On Pag_SollwerteManuell, child 5 other than 0
- * makes Obj_ResetVorort exist. Par_Reserviert fills the positions nothing names or reads.
+ * (App_ObjektRTR.RegelungSollwerteKuehlen.cs). On Pag_SollwerteAllgemein, child 2 sets the setpoints
+ * incrementally (0) or absolutely (1), which the cooling setpoints and the Obj_Sollwert objects read;
+ * child 3 at 2 renames Obj_SollwertHeizenKomfort to the middle of the dead zone; child 4 at 0 or 2
+ * shows the cooling base setpoint for heating and cooling. On Pag_SollwerteManuell, child 5 other than
+ * 0 makes Obj_ResetVorort exist. Par_Reserviert fills the positions nothing names or reads.
  */
 using System;
 

@@ -31,9 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     {
       // Nothing else is set up here; the object and parameter arrays are built later, on the first
       // read of CommunicationObjects and Parameters.
-      App_DimmenWippeTBA new_app = new App_DimmenWippeTBA(channel);
-      
-      return new_app;
+      return new App_DimmenWippeTBA(channel);
     }
 
     /// <summary>

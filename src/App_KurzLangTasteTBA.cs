@@ -41,8 +41,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		/// </summary>
 		public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA Create(MELMENEX.jaltaLor.ProductData.Channel channel)
 		{
-			MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA app_KurzLangTasteTBA = new MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA(channel);
-			return app_KurzLangTasteTBA;
+			return new MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA(channel);
 		}
 
 		/// <summary>
@@ -59,19 +58,16 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// getter never rebuilds or replaces it.
 				if (communicationObjects == null)
 				{
-					// _this is just a second reference to the current instance. The field is
-					// assigned through it only after both elements exist, so this getter never
+					// The field is assigned only after both elements exist, so this getter never
 					// hands out a partly filled array.
-					MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA _this = this;
 					// Each object receives this application through Create. Its Type getter can
 					// therefore reach Parameters[0] later, without holding its own copy of the
 					// selector.
-					MELMENEX.jaltaLor.ProductData.CommunicationObject[] array = new MELMENEX.jaltaLor.ProductData.CommunicationObject[]
+					communicationObjects = new MELMENEX.jaltaLor.ProductData.CommunicationObject[]
 					{
 				MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Obj_Wert_KurzBed.Create(this),
 				MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Obj_Wert_LangBed.Create(this),
 					};
-					_this.communicationObjects = array;
 				}
 				return communicationObjects;
 			}
@@ -91,13 +87,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// array is returned on every later call.
 				if (parameters == null)
 				{
-					MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA _this = this;
-					MELMENEX.jaltaLor.ProductData.Parameter[] array = new MELMENEX.jaltaLor.ProductData.Parameter[]
+					parameters = new MELMENEX.jaltaLor.ProductData.Parameter[]
 					{
 				MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Create(this),
 				MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Create(this),
 					};
-					_this.parameters = array;
 				}
 				return parameters;
 			}
@@ -399,14 +393,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// across reads.
 					if (parameters == null)
 					{
-						MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein _this = this;
-						MELMENEX.jaltaLor.ProductData.Parameter[] array = new MELMENEX.jaltaLor.ProductData.Parameter[]
+						parameters = new MELMENEX.jaltaLor.ProductData.Parameter[]
 						{
 					MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Par_Objekttyp.Create(this),
 					MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Par_kurzBed.Create(this),
 					MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Par_langBed.Create(this),
 						};
-						_this.parameters = array;
 					}
 					return parameters;
 				}
@@ -602,8 +594,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// returned every time.
 					if (parameters == null)
 					{
-						MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert _this = this;
-						MELMENEX.jaltaLor.ProductData.Parameter[] array = new MELMENEX.jaltaLor.ProductData.Parameter[]
+						parameters = new MELMENEX.jaltaLor.ProductData.Parameter[]
 						{
 					MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_ZeitLangBed.Create(this),
 					MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_KurzBed_Wert1_1Bit.Create(this),
@@ -643,7 +634,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_4ByteUnsigned.Create(this),
 					MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_4ByteUnsigned.Create(this),
 						};
-						_this.parameters = array;
 					}
 					return parameters;
 				}

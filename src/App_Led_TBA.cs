@@ -53,8 +53,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       // own lazily built object and parameter arrays, so two applications created for different
       // channels never share definition objects. The new application is not added to any
       // collection here; only its Channel property points at the owner.
-      App_Led_TBA result = new App_Led_TBA(channel);
-      return result;
+      return new App_Led_TBA(channel);
     }
     
     #endregion

@@ -61,7 +61,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // they hold persist between reads.
                     if (this.parameters == null)
                     {
-                        App_ObjektRTR.Pag_Regelung parameter = this;
                         // Array position is the addressing scheme: other code reaches children by
                         // index, as these Exists checks do with Parameters[3].Parameters[0].
                         // Inserting or reordering entries shifts every index that points past
@@ -74,9 +73,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         parameters[2] = App_ObjektRTR.Pag_Regelung.Pag_RegelungKuehlen.Create(this);
                         parameters[3] = App_ObjektRTR.Pag_Regelung.Pag_ZusatzstufeKuehlen.Create(this);
                         parameters[4] = App_ObjektRTR.Pag_Regelung.Pag_AlarmFunktionen.Create(this);
-                        // Assigned through the local alias, which refers to this same object, and
-                        // only after every slot is filled.
-                        parameter.parameters = parameters;
+                        // Assigned only after every slot is filled.
+                        this.parameters = parameters;
                     }
                     return this.parameters;
                 }
@@ -118,7 +116,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Same lazy build-and-cache as the parent page, here with twelve children.
                         if (this.parameters == null)
                         {
-                            App_ObjektRTR.Pag_Regelung.Pag_RegelungHeizen parameter = this;
                             Parameter[] parameters = new Parameter[12];
                             // Slot 0 is the status object list and slot 1 is the controller type
                             // list defined below. Their positions must stay fixed because other
@@ -135,7 +132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             parameters[9] = App_ObjektRTR.Pag_Regelung.Pag_RegelungHeizen.Par_MaxStellgroesseHeizen.Create(this);
                             parameters[10] = App_ObjektRTR.Pag_Regelung.Pag_RegelungHeizen.Par_MinStellgroesseHeizen.Create(this);
                             parameters[11] = App_ObjektRTR.Pag_Regelung.Pag_RegelungHeizen.Par_ManVerstAll_StetigHeizenMinGroesse.Create(this);
-                            parameter.parameters = parameters;
+                            this.parameters = parameters;
                         }
                         return this.parameters;
                     }
@@ -309,7 +306,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Lazy build-and-cache, as on the heating pages.
                         if (this.parameters == null)
                         {
-                            App_ObjektRTR.Pag_Sollwerte.Pag_SollwerteKuehlen parameter = this;
                             // Six slots, numbered to match the ParameterIndex enum below.
                             Parameter[] parameters = new Parameter[6];
                             parameters[0] = App_ObjektRTR.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_BasisSolltemperatur2Kuehlen.Create(this);
@@ -318,7 +314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             parameters[3] = App_ObjektRTR.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturNachtKuehlenInkrementell.Create(this);
                             parameters[4] = App_ObjektRTR.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturNachtKuehlenAbsolut.Create(this);
                             parameters[5] = App_ObjektRTR.Pag_Sollwerte.Pag_SollwerteKuehlen.Par_SolltemperaturHitzeschutz.Create(this);
-                            parameter.parameters = parameters;
+                            this.parameters = parameters;
                         }
                         return this.parameters;
                     }

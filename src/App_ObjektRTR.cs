@@ -42,9 +42,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		{
 			// Nothing else is prepared here, so both backing arrays stay null until
 			// CommunicationObjects or Parameters is first read.
-			App_ObjektRTR returnObject = new App_ObjektRTR(channel);
-
-			return returnObject;
+			return new App_ObjektRTR(channel);
 		}
 
 
@@ -59,18 +57,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// creation.
 				if (this.communicationObjects == null)
 				{
-					App_ObjektRTR thisInstance = this;
 					// Array position is not the object number. For example,
 					// Obj_ExterneIstTemperatur sits at position 1 but has number 6, and positions
 					// 9 and 10 both carry number 20. Every Create receives this application, which
 					// the objects later use for their parameter lookups.
-					CommunicationObject[] tmp = new CommunicationObject[] { 
+					this.communicationObjects = new CommunicationObject[] { 
 						Obj_RegelungSchalten.Create(this), Obj_ExterneIstTemperatur.Create(this), Obj_StoerungExterneIstTemperatur.Create(this), Obj_AktuellerSollwert.Create(this), Obj_FrostHitzeSchutz.Create(this), Obj_Komfort.Create(this), Obj_NachtBetrieb.Create(this), Obj_Betriebsart.Create(this), Obj_BetriebsartUeberlagert.Create(this), Obj_StellgroesseHeizenKuehlen.Create(this), Obj_StellgroesseHeizen.Create(this), Obj_StatusHeizen.Create(this), Obj_ZusatzstufeHeizenKuehlen.Create(this), Obj_ZusatzstufeHeizen.Create(this), Obj_StellgroesseKuehlen.Create(this), Obj_StatusKuehlen.Create(this), 
 						Obj_ZusatzstufeKuehlen.Create(this), Obj_UmschaltungHeizenKuehlen.Create(this), Obj_FancoilManuellAutomatik.Create(this), Obj_FancoilStufe.Create(this), Obj_StatusFancoilStufe.Create(this), Obj_SollwertHeizenFrost.Create(this), Obj_SollwertHeizenKomfort.Create(this), Obj_SollwertHeizenStandby.Create(this), Obj_SollwertHeizenNacht.Create(this), Obj_SollwertKuehlenHitzeschutz.Create(this), Obj_SollwertKuehlenKomfort.Create(this), Obj_SollwertKuehlenStandby.Create(this), Obj_SollwertKuehlenNacht.Create(this), Obj_SollwertSlave.Create(this), Obj_ResetVorort.Create(this), Obj_TaupunktAlarm.Create(this), 
 						Obj_KondenswasserAlarm.Create(this), Obj_AussenTemperatur.Create(this), Obj_Beschattung.Create(this), Obj_Sommerkompensation.Create(this), Obj_EinheitenUmschaltung.Create(this), Obj_LuefterStufe1.Create(this), Obj_LuefterStufe2.Create(this), Obj_LuefterStufe3.Create(this), Obj_LuefterStufe4.Create(this), Obj_LuefterStufe5.Create(this), Obj_AktuellerSollwertHeizen.Create(this), Obj_AktuellerSollwertKuehlen.Create(this)
 					 };
-
-					thisInstance.communicationObjects = tmp;
 				}
 
 				return this.communicationObjects;
@@ -86,15 +81,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Built once, like the object array, and kept for the life of the application.
 				if (this.parameters == null)
 				{
-					App_ObjektRTR thisInstance = this;
 					// The objects' Exists and Type getters index into these positions. Moving
 					// Pag_BetriebsartenEinstellung away from index 4, for example, would make the
 					// operating-mode objects read a different page.
-					Parameter[] tmp = new Parameter[] { 
+					this.parameters = new Parameter[] { 
 						Par_LengthParameterSet.Create(this), Pag_Allgemein.Create(this), Pag_TemperaturErfassung.Create(this), Pag_ReglerAllgemein.Create(this), Pag_BetriebsartenEinstellung.Create(this), Pag_AnzeigeOptionen.Create(this), Pag_Sollwerte.Create(this), Pag_Regelung.Create(this), Pag_FancoilEinstellungen.Create(this), Pag_SommerWinterKompensation.Create(this), Par_ColorSheme.Create(this)
 					 };
-
-					thisInstance.parameters = tmp;
 				}
 
 				return this.parameters;

@@ -25,8 +25,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		public static App_SchaltenTasteTBA Create(Channel channel)
 		{
-			var oApplication = new App_SchaltenTasteTBA(channel);
-			return oApplication;
+			return new App_SchaltenTasteTBA(channel);
 		}
 
 		/// <summary>
@@ -91,9 +90,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Obj_Schalten Create(Application application)
 			{
-				var oObject = new Obj_Schalten(application);
-
-				return oObject;
+				return new Obj_Schalten(application);
 			}
 		}
 
@@ -109,9 +106,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Objekttyp Create(Application application)
 			{
-				var oParameter = new Par_Objekttyp(application);
-
-				return oParameter;
+				return new Par_Objekttyp(application);
 			}
 
 			public class Var_Objekttyp : VariableEnum
@@ -130,9 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				public static Var_Objekttyp Create()
 				{
 
-					var oVariable = new Var_Objekttyp();
-
-					return oVariable;
+					return new Var_Objekttyp();
 				}
 			}
 		}
@@ -151,9 +144,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_steigende_Flanke Create(Application application)
 			{
-				var oParameter = new Par_steigende_Flanke(application);
-
-				return oParameter;
+				return new Par_steigende_Flanke(application);
 			}
 
 			public class Var_steigende_Flanke : VariableEnum
@@ -176,9 +167,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				public static Var_steigende_Flanke Create()
 				{
 
-					var oVariable = new Var_steigende_Flanke();
-
-					return oVariable;
+					return new Var_steigende_Flanke();
 				}
 			}
 		}
@@ -195,9 +184,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_fallende_Flanke Create(Application application)
 			{
-				var oParameter = new Par_fallende_Flanke(application);
-
-				return oParameter;
+				return new Par_fallende_Flanke(application);
 			}
 
 			public class Var_fallende_Flanke : VariableEnum
@@ -219,9 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				public static Var_fallende_Flanke Create()
 				{
 
-					var oVariable = new Var_fallende_Flanke();
-
-					return oVariable;
+					return new Var_fallende_Flanke();
 				}
 			}
 		}
@@ -241,9 +226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert1_1Bit Create(Application application)
 			{
-				var oParameter = new Par_Wert1_1Bit(application);
-
-				return oParameter;
+				return new Par_Wert1_1Bit(application);
 			}
 
 			public class Var_Wert1 : VariableEnum
@@ -262,9 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				public static Var_Wert1 Create()
 				{
 
-					var oVariable = new Var_Wert1();
-
-					return oVariable;
+					return new Var_Wert1();
 				}
 			}
 		}
@@ -281,9 +262,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert2_1Bit Create(Application application)
 			{
-				var oParameter = new Par_Wert2_1Bit(application);
-
-				return oParameter;
+				return new Par_Wert2_1Bit(application);
 			}
 
 			public class Var_Wert2 : VariableEnum
@@ -301,9 +280,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				public static Var_Wert2 Create()
 				{
 
-					var oVariable = new Var_Wert2();
-
-					return oVariable;
+					return new Var_Wert2();
 				}
 			}
 		}

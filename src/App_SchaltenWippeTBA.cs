@@ -22,8 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		public static App_SchaltenWippeTBA Create(Channel channel)
 		{
-			var oApplication = new App_SchaltenWippeTBA(channel);
-			return oApplication;
+			return new App_SchaltenWippeTBA(channel);
 		}
 
 		/// <summary>
@@ -80,9 +79,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Obj_Wert1Bit Create(Application application)
 			{
-				var oObject = new Obj_Wert1Bit(application);
-
-				return oObject;
+				return new Obj_Wert1Bit(application);
 			}
 		}
 
@@ -100,9 +97,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Objekttyp Create(Application application)
 			{
-				var oParameter = new Par_Objekttyp(application);
-
-				return oParameter;
+				return new Par_Objekttyp(application);
 			}
 
 			public class Var_Objekttyp : VariableEnum
@@ -119,9 +114,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				public static Var_Objekttyp Create()
 				{
 
-					var oVariable = new Var_Objekttyp();
-
-					return oVariable;
+					return new Var_Objekttyp();
 				}
 			}
 		}
@@ -138,9 +131,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Arbeitsweise Create(Application application)
 			{
-				var oParameter = new Par_Arbeitsweise(application);
-
-				return oParameter;
+				return new Par_Arbeitsweise(application);
 			}
 
 			public class Var_Arbeitsweise : VariableEnum
@@ -162,9 +153,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				public static Var_Arbeitsweise Create()
 				{
 
-					var oVariable = new Var_Arbeitsweise();
-
-					return oVariable;
+					return new Var_Arbeitsweise();
 				}
 			}
 		}
@@ -183,9 +172,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert1_1Bit Create(Application application)
 			{
-				var oParameter = new Par_Wert1_1Bit(application);
-
-				return oParameter;
+				return new Par_Wert1_1Bit(application);
 			}
 
 			public class Var_Wert1_1Bit : VariableEnum
@@ -204,9 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				public static Var_Wert1_1Bit Create()
 				{
 
-					var oVariable = new Var_Wert1_1Bit();
-
-					return oVariable;
+					return new Var_Wert1_1Bit();
 				}
 			}
 		}
@@ -223,9 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert2_1Bit Create(Application application)
 			{
-				var oParameter = new Par_Wert2_1Bit(application);
-
-				return oParameter;
+				return new Par_Wert2_1Bit(application);
 			}
 
 			public class Var_Wert2_1Bit : VariableEnum
@@ -243,9 +226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				public static Var_Wert2_1Bit Create()
 				{
 
-					var oVariable = new Var_Wert2_1Bit();
-
-					return oVariable;
+					return new Var_Wert2_1Bit();
 				}
 			}
 		}

@@ -45,8 +45,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// shared application must keep the returned reference.
         /// </summary>
         public static App_StufenschalterTasteTBA Create(Channel channel) {
-            App_StufenschalterTasteTBA retVar = new App_StufenschalterTasteTBA(channel);
-            return retVar;
+            return new App_StufenschalterTasteTBA(channel);
         }
         /// <summary>
         /// Built on the first read, then returned unchanged. Every later read gets the same array
@@ -55,22 +54,19 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         public override CommunicationObject[] CommunicationObjects {
             get {
                 if (this.communicationObjects == null) {
-                    App_StufenschalterTasteTBA refThis = this;
                     // Array order matters. Each object's index and number passed to Initialize (0
                     // to 4) equal its position here. Each object is created with this application
-                    // as owner, so its Exists getter can walk back to the parameter pages.
-                    CommunicationObject[] communicationObjectsTemp 
+                    // as owner, so its Exists getter can walk back to the parameter pages. The
+                    // field is assigned only after all five objects are built, so if any Create
+                    // throws, the field stays null and the next read tries again.
+                    this.communicationObjects
                         = new CommunicationObject[] {
-                                App_StufenschalterTasteTBA.Obj_Schalten1.Create((Application)this)
-                                , App_StufenschalterTasteTBA.Obj_Schalten2.Create((Application)this)
-                                , App_StufenschalterTasteTBA.Obj_Schalten3.Create((Application)this)
-                                , App_StufenschalterTasteTBA.Obj_Schalten4.Create((Application)this)
-                                , App_StufenschalterTasteTBA.Obj_Schalten5.Create((Application)this)
+                                App_StufenschalterTasteTBA.Obj_Schalten1.Create(this)
+                                , App_StufenschalterTasteTBA.Obj_Schalten2.Create(this)
+                                , App_StufenschalterTasteTBA.Obj_Schalten3.Create(this)
+                                , App_StufenschalterTasteTBA.Obj_Schalten4.Create(this)
+                                , App_StufenschalterTasteTBA.Obj_Schalten5.Create(this)
                     		};
-                    // refThis is simply this. The field is assigned only after all five objects
-                    // are built, so if any Create throws, the field stays null and the next read
-                    // tries again.
-                    refThis.communicationObjects = communicationObjectsTemp;
                 }
                 return (this.communicationObjects);
             }
@@ -85,13 +81,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // A null check is the only guard, so the pages are created once per application
                 // instance. The same two page objects are returned afterwards.
                 if (this.parameters == null) {
-                    App_StufenschalterTasteTBA refThis = this;
-                    MELMENEX.jaltaLor.ProductData.Parameter[] parametersTemp 
+                    this.parameters
                         = new MELMENEX.jaltaLor.ProductData.Parameter[] {
-                                App_StufenschalterTasteTBA.Pag_Allgemein.Create((MELMENEX.jaltaLor.ProductData.Application)this)
-                                , App_StufenschalterTasteTBA.Pag_Erweitert.Create((MELMENEX.jaltaLor.ProductData.Application)this)
+                                App_StufenschalterTasteTBA.Pag_Allgemein.Create(this)
+                                , App_StufenschalterTasteTBA.Pag_Erweitert.Create(this)
                     		};
-                    refThis.parameters = parametersTemp;
                 }
                 return (this.parameters);
             }
@@ -323,13 +317,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             public override MELMENEX.jaltaLor.ProductData.Parameter[] Parameters {
                 get {
                     if (this.parameters == null) {
-                        Pag_Allgemein refThis = this;
-                        MELMENEX.jaltaLor.ProductData.Parameter[] parametersTemp 
+                        this.parameters
                             = new MELMENEX.jaltaLor.ProductData.Parameter[] {
-                                    App_StufenschalterTasteTBA.Pag_Allgemein.Par_AnzahlObjekte.Create((MELMENEX.jaltaLor.ProductData.Parameter)this)
-                                    , App_StufenschalterTasteTBA.Pag_Allgemein.Par_ZeitAuswertung.Create((MELMENEX.jaltaLor.ProductData.Parameter)this)
+                                    App_StufenschalterTasteTBA.Pag_Allgemein.Par_AnzahlObjekte.Create(this)
+                                    , App_StufenschalterTasteTBA.Pag_Allgemein.Par_ZeitAuswertung.Create(this)
                         		};
-                        refThis.parameters = parametersTemp;
                     }
                     return (this.parameters);
                 }
@@ -483,16 +475,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             public override MELMENEX.jaltaLor.ProductData.Parameter[] Parameters {
                 get {
                     if (this.parameters == null) {
-                        Pag_Erweitert refThis = this;
-                        MELMENEX.jaltaLor.ProductData.Parameter[] parametersTemp 
+                        this.parameters
                             = new MELMENEX.jaltaLor.ProductData.Parameter[] {
-                                    App_StufenschalterTasteTBA.Pag_Erweitert.Par_Langbedienung.Create((MELMENEX.jaltaLor.ProductData.Parameter)this)
-                                    , App_StufenschalterTasteTBA.Pag_Erweitert.Par_ZeitLangbedienung.Create((MELMENEX.jaltaLor.ProductData.Parameter)this)
-                                    , App_StufenschalterTasteTBA.Pag_Erweitert.Par_ObjektSenden.Create((MELMENEX.jaltaLor.ProductData.Parameter)this)
-                                    , App_StufenschalterTasteTBA.Pag_Erweitert.Par_Objektwerte.Create((MELMENEX.jaltaLor.ProductData.Parameter)this)
-                                    , App_StufenschalterTasteTBA.Pag_Erweitert.Par_Bitmuster.Create((MELMENEX.jaltaLor.ProductData.Parameter)this)
+                                    App_StufenschalterTasteTBA.Pag_Erweitert.Par_Langbedienung.Create(this)
+                                    , App_StufenschalterTasteTBA.Pag_Erweitert.Par_ZeitLangbedienung.Create(this)
+                                    , App_StufenschalterTasteTBA.Pag_Erweitert.Par_ObjektSenden.Create(this)
+                                    , App_StufenschalterTasteTBA.Pag_Erweitert.Par_Objektwerte.Create(this)
+                                    , App_StufenschalterTasteTBA.Pag_Erweitert.Par_Bitmuster.Create(this)
                         		};
-                        refThis.parameters = parametersTemp;
                     }
                     return (this.parameters);
                 }

@@ -38,8 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		/// </summary>
 		public static App_WertTasteTBA Create(Channel channel)
 		{
-			App_WertTasteTBA application = new App_WertTasteTBA (channel);
-			return application;
+			return new App_WertTasteTBA (channel);
 		}
 
 
@@ -103,8 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static  Obj_Wert Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
-				Obj_Wert communicationObject = new Obj_Wert (application);
-				return communicationObject;
+				return new Obj_Wert (application);
 			}
 
 			/// <summary>
@@ -226,8 +224,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Pag_Allgemein Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
-				Pag_Allgemein parameter = new Pag_Allgemein (application);
-				return parameter;
+				return new Pag_Allgemein (application);
 			}
 
 
@@ -268,8 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Objekttyp Create(Parameter parameter)
 			{
-				Par_Objekttyp par_objekttyp = new Par_Objekttyp (parameter);
-				return par_objekttyp;
+				return new Par_Objekttyp (parameter);
 			}
 
 	 		/// <summary>
@@ -300,8 +296,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Objekttyp Create()
 				{
-					Var_Objekttyp variable = new Var_Objekttyp ();
-					return variable;
+					return new Var_Objekttyp ();
 				}
 			}
 		} 
@@ -330,8 +325,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Pag_Erweitert Create(MELMENEX.jaltaLor.ProductData.Application application)
 			{
-				Pag_Erweitert parameter = new Pag_Erweitert (application);
-				return parameter;
+				return new Pag_Erweitert (application);
 			}
 
 
@@ -393,8 +387,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_steigende_Flanke Create(Parameter parameter)
 			{
-				Par_steigende_Flanke par_steigende_flanke = new Par_steigende_Flanke (parameter);
-				return par_steigende_flanke;
+				return new Par_steigende_Flanke (parameter);
 			}
 
 	 		/// <summary>
@@ -416,8 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_steigende_Flanke Create()
 				{
-					Var_steigende_Flanke variable = new Var_steigende_Flanke ();
-					return variable;
+					return new Var_steigende_Flanke ();
 				}
 			}
 		} 
@@ -438,8 +430,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_fallende_Flanke Create(Parameter parameter)
 			{
-				Par_fallende_Flanke par_fallende_flanke = new Par_fallende_Flanke (parameter);
-				return par_fallende_flanke;
+				return new Par_fallende_Flanke (parameter);
 			}
 
 	 		/// <summary>
@@ -460,8 +451,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_fallende_Flanke Create()
 				{
-					Var_fallende_Flanke variable = new Var_fallende_Flanke ();
-					return variable;
+					return new Var_fallende_Flanke ();
 				}
 			}
 		} 
@@ -481,8 +471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert1_1Bit Create(Parameter parameter)
 			{
-				Par_Wert1_1Bit par_wert1_1bit = new Par_Wert1_1Bit (parameter);
-				return par_wert1_1bit;
+				return new Par_Wert1_1Bit (parameter);
 			}
 
 
@@ -520,8 +509,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert1_1Bit Create()
 				{
-					Var_Wert1_1Bit variable = new Var_Wert1_1Bit ();
-					return variable;
+					return new Var_Wert1_1Bit ();
 				}
 			}
 		} 
@@ -545,8 +533,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert2_1Bit Create(Parameter parameter)
 			{
-				Par_Wert2_1Bit par_wert2_1bit = new Par_Wert2_1Bit (parameter);
-				return par_wert2_1bit;
+				return new Par_Wert2_1Bit (parameter);
 			}
 
 
@@ -580,8 +567,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert2_1Bit Create()
 				{
-					Var_Wert2_1Bit variable = new Var_Wert2_1Bit ();
-					return variable;
+					return new Var_Wert2_1Bit ();
 				}
 			}
 		} 
@@ -602,8 +588,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert1_1ByteProzent Create(Parameter parameter)
 			{
-				Par_Wert1_1ByteProzent par_wert1_1byteproz = new Par_Wert1_1ByteProzent (parameter);
-				return par_wert1_1byteproz;
+				return new Par_Wert1_1ByteProzent (parameter);
 			}
 
 
@@ -638,8 +623,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert1_1ByteProzent Create()
 				{
-					Var_Wert1_1ByteProzent variable = new Var_Wert1_1ByteProzent ();
-					return variable;
+					return new Var_Wert1_1ByteProzent ();
 				}
 			}
 		} 
@@ -660,8 +644,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert2_1ByteProzent Create(Parameter parameter)
 			{
-				Par_Wert2_1ByteProzent par_wert2_1byteproz = new Par_Wert2_1ByteProzent (parameter);
-				return par_wert2_1byteproz;
+				return new Par_Wert2_1ByteProzent (parameter);
 			}
 
 
@@ -692,8 +675,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert2_1ByteProzent Create()
 				{
-					Var_Wert2_1ByteProzent variable = new Var_Wert2_1ByteProzent ();
-					return variable;
+					return new Var_Wert2_1ByteProzent ();
 				}
 			}
 		} 
@@ -713,8 +695,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert1_1Byte0_255 Create(Parameter parameter)
 			{
-				Par_Wert1_1Byte0_255 par_wert1_1byte = new Par_Wert1_1Byte0_255 (parameter);
-				return par_wert1_1byte;
+				return new Par_Wert1_1Byte0_255 (parameter);
 			}
 
 
@@ -743,8 +724,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert1_1Byte0_255 Create()
 				{
-					Var_Wert1_1Byte0_255 variable = new Var_Wert1_1Byte0_255 ();
-					return variable;
+					return new Var_Wert1_1Byte0_255 ();
 				}
 			}
 		} 
@@ -765,8 +745,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert2_1Byte0_255 Create(Parameter parameter)
 			{
-				Par_Wert2_1Byte0_255 par_wert2_1byte = new Par_Wert2_1Byte0_255 (parameter);
-				return par_wert2_1byte;
+				return new Par_Wert2_1Byte0_255 (parameter);
 			}
 
 
@@ -793,8 +772,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert2_1Byte0_255 Create()
 				{
-					Var_Wert2_1Byte0_255 variable = new Var_Wert2_1Byte0_255 ();
-					return variable;
+					return new Var_Wert2_1Byte0_255 ();
 				}
 			}
 		} 
@@ -817,8 +795,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert1_2ByteFloat Create(Parameter parameter)
 			{
-				Par_Wert1_2ByteFloat par_wert1_2bytefloat = new Par_Wert1_2ByteFloat (parameter);
-				return par_wert1_2bytefloat;
+				return new Par_Wert1_2ByteFloat (parameter);
 			}
 
 
@@ -848,8 +825,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert1_2ByteFloat Create()
 				{
-					Var_Wert1_2ByteFloat variable = new Var_Wert1_2ByteFloat ();
-					return variable;
+					return new Var_Wert1_2ByteFloat ();
 				}
 			}
 		} 
@@ -870,8 +846,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert2_2ByteFloat Create(Parameter parameter)
 			{
-				Par_Wert2_2ByteFloat par_wert2_2bytefloat = new Par_Wert2_2ByteFloat (parameter);
-				return par_wert2_2bytefloat;
+				return new Par_Wert2_2ByteFloat (parameter);
 			}
 
 
@@ -898,8 +873,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert2_2ByteFloat Create()
 				{
-					Var_Wert2_2ByteFloat variable = new Var_Wert2_2ByteFloat ();
-					return variable;
+					return new Var_Wert2_2ByteFloat ();
 				}
 			}
 		} 
@@ -919,8 +893,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert1_2ByteSigned Create(Parameter parameter)
 			{
-				Par_Wert1_2ByteSigned par_wert1_2bytesig = new Par_Wert1_2ByteSigned (parameter);
-				return par_wert1_2bytesig;
+				return new Par_Wert1_2ByteSigned (parameter);
 			}
 
 
@@ -949,8 +922,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert1_2ByteSigned Create()
 				{
-					Var_Wert1_2ByteSigned variable = new Var_Wert1_2ByteSigned ();
-					return variable;
+					return new Var_Wert1_2ByteSigned ();
 				}
 			}
 		} 
@@ -971,8 +943,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert2_2ByteSigned Create(Parameter parameter)
 			{
-				Par_Wert2_2ByteSigned par_wert2_2bytesig = new Par_Wert2_2ByteSigned (parameter);
-				return par_wert2_2bytesig;
+				return new Par_Wert2_2ByteSigned (parameter);
 			}
 
 
@@ -999,8 +970,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert2_2ByteSigned Create()
 				{
-					Var_Wert2_2ByteSigned variable = new Var_Wert2_2ByteSigned ();
-					return variable;
+					return new Var_Wert2_2ByteSigned ();
 				}
 			}
 		} 
@@ -1020,8 +990,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert1_2ByteUnsigned Create(Parameter parameter)
 			{
-				Par_Wert1_2ByteUnsigned par_wert1_2byteunsig = new Par_Wert1_2ByteUnsigned (parameter);
-				return par_wert1_2byteunsig;
+				return new Par_Wert1_2ByteUnsigned (parameter);
 			}
 
 
@@ -1050,8 +1019,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert1_2ByteUnsigned Create()
 				{
-					Var_Wert1_2ByteUnsigned variable = new Var_Wert1_2ByteUnsigned ();
-					return variable;
+					return new Var_Wert1_2ByteUnsigned ();
 				}
 			}
 		} 
@@ -1072,8 +1040,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert2_2ByteUnsigned Create(Parameter parameter)
 			{
-				Par_Wert2_2ByteUnsigned par_wert2_2byteunsig = new Par_Wert2_2ByteUnsigned (parameter);
-				return par_wert2_2byteunsig;
+				return new Par_Wert2_2ByteUnsigned (parameter);
 			}
 
 
@@ -1100,8 +1067,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert2_2ByteUnsigned Create()
 				{
-					Var_Wert2_2ByteUnsigned variable = new Var_Wert2_2ByteUnsigned ();
-					return variable;
+					return new Var_Wert2_2ByteUnsigned ();
 				}
 			}
 		} 
@@ -1122,8 +1088,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert1_4ByteFloat Create(Parameter parameter)
 			{
-				Par_Wert1_4ByteFloat par_wert1_4bytefloat = new Par_Wert1_4ByteFloat (parameter);
-				return par_wert1_4bytefloat;
+				return new Par_Wert1_4ByteFloat (parameter);
 			}
 
 
@@ -1152,8 +1117,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert1_4ByteFloat Create()
 				{
-					Var_Wert1_4ByteFloat variable = new Var_Wert1_4ByteFloat ();
-					return variable;
+					return new Var_Wert1_4ByteFloat ();
 				}
 			}
 		} 
@@ -1174,8 +1138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert2_4ByteFloat Create(Parameter parameter)
 			{
-				Par_Wert2_4ByteFloat par_wert2_4bytefloat = new Par_Wert2_4ByteFloat (parameter);
-				return par_wert2_4bytefloat;
+				return new Par_Wert2_4ByteFloat (parameter);
 			}
 
 
@@ -1202,8 +1165,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert2_4ByteFloat Create()
 				{
-					Var_Wert2_4ByteFloat variable = new Var_Wert2_4ByteFloat ();
-					return variable;
+					return new Var_Wert2_4ByteFloat ();
 				}
 			}
 		} 
@@ -1223,8 +1185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert1_4ByteSigned Create(Parameter parameter)
 			{
-				Par_Wert1_4ByteSigned par_wert1_4bytesigne = new Par_Wert1_4ByteSigned (parameter);
-				return par_wert1_4bytesigne;
+				return new Par_Wert1_4ByteSigned (parameter);
 			}
 
 
@@ -1253,8 +1214,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert1_4ByteSigned Create()
 				{
-					Var_Wert1_4ByteSigned variable = new Var_Wert1_4ByteSigned ();
-					return variable;
+					return new Var_Wert1_4ByteSigned ();
 				}
 			}
 		} 
@@ -1275,8 +1235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert2_4ByteSigned Create(Parameter parameter)
 			{
-				Par_Wert2_4ByteSigned par_wert2_4bytesigne = new Par_Wert2_4ByteSigned (parameter);
-				return par_wert2_4bytesigne;
+				return new Par_Wert2_4ByteSigned (parameter);
 			}
 
 
@@ -1303,8 +1262,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert2_4ByteSigned Create()
 				{
-					Var_Wert2_4ByteSigned variable = new Var_Wert2_4ByteSigned ();
-					return variable;
+					return new Var_Wert2_4ByteSigned ();
 				}
 			}
 		} 
@@ -1324,8 +1282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert1_4ByteUnsigned Create(Parameter parameter)
 			{
-				Par_Wert1_4ByteUnsigned par_wert1_4byteunsig = new Par_Wert1_4ByteUnsigned (parameter);
-				return par_wert1_4byteunsig;
+				return new Par_Wert1_4ByteUnsigned (parameter);
 			}
 
 
@@ -1355,8 +1312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert1_4ByteUnsigned Create()
 				{
-					Var_Wert1_4ByteUnsigned variable = new Var_Wert1_4ByteUnsigned ();
-					return variable;
+					return new Var_Wert1_4ByteUnsigned ();
 				}
 			}
 		} 
@@ -1377,8 +1333,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			public static Par_Wert2_4ByteUnsigned Create(Parameter parameter)
 			{
-				Par_Wert2_4ByteUnsigned par_wert2_4byteunsig = new Par_Wert2_4ByteUnsigned (parameter);
-				return par_wert2_4byteunsig;
+				return new Par_Wert2_4ByteUnsigned (parameter);
 			}
 
 
@@ -1405,8 +1360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public static Var_Wert2_4ByteUnsigned Create()
 				{
-					Var_Wert2_4ByteUnsigned variable = new Var_Wert2_4ByteUnsigned ();
-					return variable;
+					return new Var_Wert2_4ByteUnsigned ();
 				}
 			}
 		} 

@@ -31,8 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		/// </summary>
 		public static App_WertWippeTBA Create(Channel channel)
 		{
-			App_WertWippeTBA obj = new App_WertWippeTBA(channel);
-			return obj;
+			return new App_WertWippeTBA(channel);
 		}
 
 		/// <summary>

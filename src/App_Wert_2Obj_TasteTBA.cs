@@ -38,8 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
             // Builds a new instance on every call and caches nothing, so a caller that needs one
             // shared application has to keep the returned reference.
-            App_Wert_2Obj_TasteTBA root = new App_Wert_2Obj_TasteTBA(channel);
-             return root;
+            return new App_Wert_2Obj_TasteTBA(channel);
         }
 
         public override CommunicationObject[] CommunicationObjects

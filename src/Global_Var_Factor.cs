@@ -15,9 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		public static Global_Var_Factor Create()
 		{
-			var oVariable = new Global_Var_Factor();
-
-			return oVariable;
+			return new Global_Var_Factor();
 		}
 	}
 }

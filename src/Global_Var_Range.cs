@@ -15,9 +15,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 		public static Global_Var_Range Create()
 		{
-			var oVariable = new Global_Var_Range();
-
-			return oVariable;
+			return new Global_Var_Range();
 		}
 	}
 }

@@ -111,10 +111,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_Wert_KurzBed(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				base.Application = application;
-				// The ObjectType passed here is 0x0. The Type getter also returns 0x0 when the
+				// The ObjectType passed here is Bit1. The Type getter also returns Bit1 when the
 				// selector matches none of its cases, so an object read with selector 0 reports
 				// the same type it was initialized with.
-				base.Initialize(0, true, true, true, false, true, false, true, (byte)0x03, (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x0, 0x00, "Text_WertSchaltenbeikurzerBedienung", null);
+				base.Initialize(0, true, true, true, false, true, false, true, 0x03, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit1, 0x00, "Text_WertSchaltenbeikurzerBedienung", null);
 			}
 
 			/// <summary>
@@ -127,9 +127,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			}
 
 			/// <summary>
-			/// Chain of equality tests on the selector: 1 gives 0x03, 2 gives 0x04, 3 gives 0x09, 4
-			/// gives 0x08, 5 gives 0x07, 6 gives 0x0E, 7 gives 0x0D and 8 gives 0x0C. Any other
-			/// value, 0 included, falls through to 0x0. The same selector values 0 to 8 pick which
+			/// Chain of equality tests on the selector: 1 gives Percent1, 2 Unsigned1, 3 Float2, 4
+			/// Signed2, 5 Unsigned2, 6 Float4, 7 Signed4 and 8 Unsigned4. Any other value, 0
+			/// included, falls through to Bit1. The same selector values 0 to 8 pick which
 			/// group of Pag_Erweitert entries exists.
 			/// </summary>
 			public override MELMENEX.jaltaLor.PDBEnums.ObjectType Type
@@ -143,86 +143,46 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// the final return.
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 1)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x03 = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x03;
-						if (objectType0x03 != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x03;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Percent1;
 					}
 					// Each later test repeats the Exists check and the conversion instead of
 					// reading the value once. Example: selector 4 fails the tests for 1, 2 and 3
-					// (three conversions) and returns 0x08 at the fourth.
+					// (three conversions) and returns Signed2 at the fourth.
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 2)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x04 = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x04;
-						if (objectType0x04 != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x04;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned1;
 					}
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 3)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x09 = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x09;
-						if (objectType0x09 != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x09;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Float2;
 					}
 					// Selector 4 is also the only value for which the four 2ByteSigned entries on
 					// Pag_Erweitert can exist.
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 4)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x08 = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x08;
-						if (objectType0x08 != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x08;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Signed2;
 					}
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 5)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x07 = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x07;
-						if (objectType0x07 != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x07;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned2;
 					}
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 6)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x0E = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x0E;
-						if (objectType0x0E != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x0E;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Float4;
 					}
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 7)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x0D = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x0D;
-						if (objectType0x0D != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x0D;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Signed4;
 					}
-					// Highest case. Selector 8 both yields 0x0C here and is the value required by
+					// Highest case. Selector 8 both yields Unsigned4 here and is the value required by
 					// the four 4ByteUnsigned entries.
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 8)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x0C = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x0C;
-						if (objectType0x0C != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x0C;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned4;
 					}
 					// Reached when the selector is 0, outside 1 to 8, or does not exist. The
-					// result is the same 0x0 the constructor passed to Initialize.
-					return (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x0;
+					// result is the same Bit1 the constructor passed to Initialize.
+					return MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit1;
 				}
 			}
 		}
@@ -243,8 +203,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Compared with Obj_Wert_KurzBed, the first argument is 1 instead of 0, 0x01
 				// replaces 0x00 and the text key differs. The boolean flags, the byte 0x03 and the
-				// ObjectType 0x0 are identical.
-				base.Initialize(1, true, true, true, false, true, false, true, (byte)0x03, (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x0, 0x01, "Text_WertSchaltenbeilangerBedienung", null);
+				// ObjectType Bit1 are identical.
+				base.Initialize(1, true, true, true, false, true, false, true, 0x03, MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit1, 0x01, "Text_WertSchaltenbeilangerBedienung", null);
 			}
 
 			public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Obj_Wert_LangBed Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -266,79 +226,39 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// entries at index 1 or 2.
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 1)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x03 = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x03;
-						if (objectType0x03 != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x03;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Percent1;
 					}
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 2)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x04 = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x04;
-						if (objectType0x04 != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x04;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned1;
 					}
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 3)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x09 = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x09;
-						if (objectType0x09 != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x09;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Float2;
 					}
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 4)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x08 = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x08;
-						if (objectType0x08 != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x08;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Signed2;
 					}
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 5)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x07 = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x07;
-						if (objectType0x07 != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x07;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned2;
 					}
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 6)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x0E = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x0E;
-						if (objectType0x0E != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x0E;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Float4;
 					}
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 7)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x0D = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x0D;
-						if (objectType0x0D != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x0D;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Signed4;
 					}
 					if (base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 8)
 					{
-						MELMENEX.jaltaLor.PDBEnums.ObjectType objectType0x0C = (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x0C;
-						if (objectType0x0C != (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x1A)
-						{
-							return objectType0x0C;
-						}
-						return base.Type;
+						return MELMENEX.jaltaLor.PDBEnums.ObjectType.Unsigned4;
 					}
 					// Fallback for selector 0, for values outside 1 to 8, and for a selector whose
 					// Exists is false.
-					return (MELMENEX.jaltaLor.PDBEnums.ObjectType)0x0;
+					return MELMENEX.jaltaLor.PDBEnums.ObjectType.Bit1;
 				}
 			}
 		}
@@ -371,7 +291,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Apart from the text key, the only difference from Pag_Erweitert's call is 100
 				// here against 200 there. Both pass null where the leaf entries pass their Var
 				// object.
-				base.Initialize(0u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x1, 0x01u, 0xFF, 0x00, null, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x0, null, (byte)0, true, 100, "Text_AllgemeineParameter", null);
+				base.Initialize(0u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x1, 0x01u, 0xFF, 0x00, null, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x0, null, 0, true, 100, "Text_AllgemeineParameter", null);
 			}
 
 			public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -429,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// fourth arguments 0x0C, 0xC0 and 0x30 have no set bits in common. The byte
 					// after each (2, 6, 4) equals the position of its lowest set bit; for example,
 					// 0x0C is binary 1100, whose lowest set bit is bit 2.
-					base.Initialize(0x17u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0x0C, (System.Byte)0x02, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Par_Objekttyp.Var_Objekttyp.Create(), (System.Byte)0x00, true, 0x03, "Text_Objekttyp", "hlpTxt$App_KurzLangTasteTBA$Par_Objekttyp");
+					base.Initialize(0x17u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0x0C, 0x02, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Par_Objekttyp.Var_Objekttyp.Create(), 0x00, true, 0x03, "Text_Objekttyp", "hlpTxt$App_KurzLangTasteTBA$Par_Objekttyp");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Par_Objekttyp Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -481,7 +401,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same first argument as its two siblings, with 0xC0 and byte 6 in the pair
 					// positions. The 0x00 passed is the stored value of the Text_keineReaktion
 					// entry of Var_kurzBed.
-					base.Initialize(0x17u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xC0, (System.Byte)0x06, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Par_kurzBed.Var_kurzBed.Create(), (System.Byte)0x00, true, 0x01, "Text_ReaktionbeikurzerBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed");
+					base.Initialize(0x17u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xC0, 0x06, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Par_kurzBed.Var_kurzBed.Create(), 0x00, true, 0x01, "Text_ReaktionbeikurzerBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Par_kurzBed Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -527,7 +447,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Pair arguments 0x30 and 4. Otherwise it matches Par_kurzBed's call except
 					// for the text keys and the number 0x02 after true.
-					base.Initialize(0x17u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0x30, (System.Byte)0x04, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Par_langBed.Var_langBed.Create(), (System.Byte)0x00, true, 0x02, "Text_ReaktionbeilangerBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed");
+					base.Initialize(0x17u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0x30, 0x04, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Par_langBed.Var_langBed.Create(), 0x00, true, 0x02, "Text_ReaktionbeilangerBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Allgemein.Par_langBed Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -574,7 +494,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_Erweitert(MELMENEX.jaltaLor.ProductData.Application application)
 			{
 				base.Application = application;
-				base.Initialize(0u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x1, 0x01u, 0xFF, 0x00, null, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x0, null, (byte)0, true, 200, "Text_ErweiterteParameter", null);
+				base.Initialize(0u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x1, 0x01u, 0xFF, 0x00, null, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x0, null, 0, true, 200, "Text_ErweiterteParameter", null);
 			}
 
 			public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert Create(MELMENEX.jaltaLor.ProductData.Application application)
@@ -697,7 +617,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 400 in the position where the value entries pass 0x00, 0x01 or
 					// similar. 400 lies within the 300 and 3000 given to Var_ZeitLangBed. The
 					// constant 0x7 and the FreeTimer base appear only on this entry.
-					base.Initialize(0x05u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFF, (System.Byte)0x08, 400, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x7, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_ZeitLangBed.Var_ZeitLangBed.Create(), (System.Byte)0x00, true, 0x00, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_KurzLangTasteTBA$Par_ZeitLangBed");
+					base.Initialize(0x05u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFF, 0x08, 400, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x7, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_ZeitLangBed.Var_ZeitLangBed.Create(), 0x00, true, 0x00, "Text_ZeitfuerLangbedienungs", "hlpTxt$App_KurzLangTasteTBA$Par_ZeitLangBed");
 					// Factor and Range come from the shared Global_Var_Factor and Global_Var_Range
 					// factories and are assigned after Initialize, so Initialize runs before
 					// either is set.
@@ -743,7 +663,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// groups. The first argument 0x0Au is shared with the percent and 0–255
 					// entries of the same slot, and the Exists selector tests keep those three
 					// from existing together.
-					base.Initialize(0x0Au, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0x01, (System.Byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_KurzBed_Wert1_1Bit.Var_KurzBed_Wert1_1Bit.Create(), (System.Byte)0x00, true, 0x05, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_KurzBed_Wert1_1Bit");
+					base.Initialize(0x0Au, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0x01, 0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_KurzBed_Wert1_1Bit.Var_KurzBed_Wert1_1Bit.Create(), 0x00, true, 0x05, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_KurzBed_Wert1_1Bit");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_KurzBed_Wert1_1Bit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -800,7 +720,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Passes 0x01, the Text_Ein_0 value, where Wert1 passes 0x00. The first
 					// argument 0x0Eu is 4 above the Wert1 slot's 0x0Au, a step every slot of every
 					// group repeats.
-					base.Initialize(0x0Eu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0x01, (System.Byte)0x00, 0x01, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_KurzBed_Wert2_1Bit.Var_KurzBed_Wert2_1Bit.Create(), (System.Byte)0x00, true, 0x06, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_KurzBed_Wert2_1Bit");
+					base.Initialize(0x0Eu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0x01, 0x00, 0x01, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_KurzBed_Wert2_1Bit.Var_KurzBed_Wert2_1Bit.Create(), 0x00, true, 0x06, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_KurzBed_Wert2_1Bit");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_KurzBed_Wert2_1Bit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -855,7 +775,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// First argument 0x12u, 4 above the Kurz Wert2 slot. The stored value is 0x00
 					// and the number after true is 0x07, i.e. its ParameterIndex 3 plus 4.
-					base.Initialize(0x12u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0x01, (System.Byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_1Bit.Var_langBed_Wert1_1Bit.Create(), (System.Byte)0x00, true, 0x07, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_1Bit");
+					base.Initialize(0x12u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0x01, 0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_1Bit.Var_langBed_Wert1_1Bit.Create(), 0x00, true, 0x07, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_1Bit");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_1Bit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -910,7 +830,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The help key string repeats the class name as spelled here. Renaming the
 					// class does not update it. The stored value is 0x01 and the first argument is
 					// 0x16u.
-					base.Initialize(0x16u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0x01, (System.Byte)0x00, 0x01, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBedWert2_1Bit.Var_langBed_Wert2_1Bit.Create(), (System.Byte)0x00, true, 0x08, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBedWert2_1Bit");
+					base.Initialize(0x16u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0x01, 0x00, 0x01, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x1, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBedWert2_1Bit.Var_langBed_Wert2_1Bit.Create(), 0x00, true, 0x08, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBedWert2_1Bit");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBedWert2_1Bit Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -951,7 +871,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			/// <summary>
 			/// Kurz Wert1 in the percent group, which requires sel = 1. At sel = 1 both Type
-			/// getters return 0x03.
+			/// getters return Percent1.
 			/// </summary>
 			public class Par_kurzBed_Wert1_1ByteProzent : MELMENEX.jaltaLor.ProductData.Parameter
 			{
@@ -961,7 +881,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The 0x4 constant is shared with the 0–255 and the two unsigned groups. The
 					// value 0x00 is the bottom of the 0 to 100 range in the Var. The fourth
 					// argument is 0xFF, as in the 0–255 group.
-					base.Initialize(0x0Au, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, (System.Byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_1ByteProzent.Var_kurzBed_Wert1_1ByteProzent.Create(), (System.Byte)0x00, true, 0x09, "Text_Wert1fuerkurzeBedienungProzent", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_1ByteProzent");
+					base.Initialize(0x0Au, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, 0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_1ByteProzent.Var_kurzBed_Wert1_1ByteProzent.Create(), 0x00, true, 0x09, "Text_Wert1fuerkurzeBedienungProzent", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_1ByteProzent");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1016,7 +936,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Passes 0x64, i.e. 100, the top of the Var's 0 to 100 range, where the 1-bit
 					// Wert2 passes 0x01 and the 0–255 Wert2 passes 0xFF.
-					base.Initialize(0x0Eu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, (System.Byte)0x00, 0x64, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_1ByteProzent.Var_kurzBed_Wert2_1ByteProzent.Create(), (System.Byte)0x00, true, 0x0A, "Text_Wert2fuerkurzeBedienungProzent", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_1ByteProzent");
+					base.Initialize(0x0Eu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, 0x00, 0x64, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_1ByteProzent.Var_kurzBed_Wert2_1ByteProzent.Create(), 0x00, true, 0x0A, "Text_Wert2fuerkurzeBedienungProzent", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_1ByteProzent");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1067,7 +987,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// First argument 0x12u, as in the 1-bit and 0–255 lang Wert1 entries. The
 					// stored value is 0x00 and the number after true is 0x0B.
-					base.Initialize(0x12u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, (System.Byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_1ByteProzent.Var_langBed_Wert1_1ByteProzent.Create(), (System.Byte)0x00, true, 0x0B, "Text_Wert1fuerlangeBedienungProzent", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_1ByteProzent");
+					base.Initialize(0x12u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, 0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_1ByteProzent.Var_langBed_Wert1_1ByteProzent.Create(), 0x00, true, 0x0B, "Text_Wert1fuerlangeBedienungProzent", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_1ByteProzent");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1117,7 +1037,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Passes 0x64 (100), matching the Kurz Wert2 percent entry, with first
 					// argument 0x16u.
-					base.Initialize(0x16u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, (System.Byte)0x00, 0x64, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_1ByteProzent.Var_langBed_Wert2_1ByteProzent.Create(), (System.Byte)0x00, true, 0x0C, "Text_Wert2fuerlangeBedienungProzent", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_1ByteProzent");
+					base.Initialize(0x16u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, 0x00, 0x64, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_1ByteProzent.Var_langBed_Wert2_1ByteProzent.Create(), 0x00, true, 0x0C, "Text_Wert2fuerlangeBedienungProzent", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_1ByteProzent");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_1ByteProzent Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1169,7 +1089,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same arguments as the percent Kurz Wert1 except the nested Var, the number
 					// 0x0D and the help key. It reuses the text key Text_Wert1fuerkurzeBedienung
 					// of the 1-bit entry.
-					base.Initialize(0x0Au, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, (System.Byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_1Byte0_255.Var_kurzBed_Wert1_1Byte0_255.Create(), (System.Byte)0x00, true, 0x0D, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_1Byte0_255");
+					base.Initialize(0x0Au, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, 0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_1Byte0_255.Var_kurzBed_Wert1_1Byte0_255.Create(), 0x00, true, 0x0D, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_1Byte0_255");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1220,7 +1140,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Passes 0xFF, the top of the 0 to 255 range, where the percent Wert2 passes
 					// 0x64.
-					base.Initialize(0x0Eu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, (System.Byte)0x00, 0xFF, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_1Byte0_255.Var_kurzBed_Wert2_1Byte0_255.Create(), (System.Byte)0x00, true, 0x0E, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_1Byte0_255");
+					base.Initialize(0x0Eu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, 0x00, 0xFF, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_1Byte0_255.Var_kurzBed_Wert2_1Byte0_255.Create(), 0x00, true, 0x0E, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_1Byte0_255");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1269,7 +1189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// First argument 0x12u with stored value 0x00. The number after true is 0x0F,
 					// i.e. its ParameterIndex 0x0B plus 4.
-					base.Initialize(0x12u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, (System.Byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_1Byte0_255.Var_langBed_Wert1_1Byte0_255.Create(), (System.Byte)0x00, true, 0x0F, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_1Byte0_255");
+					base.Initialize(0x12u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, 0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_1Byte0_255.Var_langBed_Wert1_1Byte0_255.Create(), 0x00, true, 0x0F, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_1Byte0_255");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1317,7 +1237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Passes 0xFF, the Var's upper bound, with first argument 0x16u.
-					base.Initialize(0x16u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, (System.Byte)0x00, 0xFF, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_1Byte0_255.Var_langBed_Wert2_1Byte0_255.Create(), (System.Byte)0x00, true, 0x10, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_1Byte0_255");
+					base.Initialize(0x16u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x01u, 0xFF, 0x00, 0xFF, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_1Byte0_255.Var_langBed_Wert2_1Byte0_255.Create(), 0x00, true, 0x10, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_1Byte0_255");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_1Byte0_255 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1368,7 +1288,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Third argument 0x02u with fourth argument 0xFFFF, constant 0x6 and the
 					// double 0.0 where the integer groups pass an int. The first argument 0x09u is
 					// one below the 1-byte groups' 0x0Au, and 0x0A + 1 = 0x09 + 2 = 0x0B.
-					base.Initialize(0x09u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, (System.Byte)0x00, 0.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_2ByteFloat.Var_kurzBed_Wert1_2ByteFloat.Create(), (System.Byte)0x00, true, 0x11, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_2ByteFloat");
+					base.Initialize(0x09u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, 0x00, 0.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_2ByteFloat.Var_kurzBed_Wert1_2ByteFloat.Create(), 0x00, true, 0x11, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_2ByteFloat");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_2ByteFloat Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1419,7 +1339,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Passes 1.0 where Wert1 passes 0.0, with first argument 0x0Du, 4 above 0x09u.
-					base.Initialize(0x0Du, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, (System.Byte)0x00, 1.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_2ByteFloat.Var_kurzBed_Wert2_2ByteFloat.Create(), (System.Byte)0x00, true, 0x12, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_2ByteFloat");
+					base.Initialize(0x0Du, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, 0x00, 1.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_2ByteFloat.Var_kurzBed_Wert2_2ByteFloat.Create(), 0x00, true, 0x12, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_2ByteFloat");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_2ByteFloat Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1468,7 +1388,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// First argument 0x11u with stored value 0.0. The number after true is 0x13,
 					// i.e. its ParameterIndex 0x0F plus 4.
-					base.Initialize(0x11u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, (System.Byte)0x00, 0.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_2ByteFloat.Var_langBed_Wert1_2ByteFloat.Create(), (System.Byte)0x00, true, 0x13, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_2ByteFloat");
+					base.Initialize(0x11u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, 0x00, 0.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_2ByteFloat.Var_langBed_Wert1_2ByteFloat.Create(), 0x00, true, 0x13, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_2ByteFloat");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_2ByteFloat Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1517,7 +1437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Passes 1.0 with first argument 0x15u, the 2-byte lang Wert2 slot shared with
 					// the signed and unsigned groups.
-					base.Initialize(0x15u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, (System.Byte)0x00, 1.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_2ByteFloat.Var_langBed_Wert2_2ByteFloat.Create(), (System.Byte)0x00, true, 0x14, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_2ByteFloat");
+					base.Initialize(0x15u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, 0x00, 1.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_2ByteFloat.Var_langBed_Wert2_2ByteFloat.Create(), 0x00, true, 0x14, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_2ByteFloat");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_2ByteFloat Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1568,7 +1488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Constant 0x3, used only by the two signed groups. The stored value is the
 					// int 0, and the first argument is 0x09u, as in the 2ByteFloat Kurz Wert1
 					// entry.
-					base.Initialize(0x09u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, (System.Byte)0x00, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_2ByteSigned.Var_kurzBed_Wert1_2ByteSigned.Create(), (System.Byte)0x00, true, 0x15, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_2ByteSigned");
+					base.Initialize(0x09u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, 0x00, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_2ByteSigned.Var_kurzBed_Wert1_2ByteSigned.Create(), 0x00, true, 0x15, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_2ByteSigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_2ByteSigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1618,7 +1538,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Passes 1 where Wert1 passes 0, with first argument 0x0Du.
-					base.Initialize(0x0Du, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, (System.Byte)0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_2ByteSigned.Var_kurzBed_Wert2_2ByteSigned.Create(), (System.Byte)0x00, true, 0x16, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_2ByteSigned");
+					base.Initialize(0x0Du, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, 0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_2ByteSigned.Var_kurzBed_Wert2_2ByteSigned.Create(), 0x00, true, 0x16, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_2ByteSigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_2ByteSigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1667,7 +1587,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// First argument 0x11u with stored value 0. The number after true is 0x17,
 					// i.e. its ParameterIndex 0x13 plus 4.
-					base.Initialize(0x11u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, (System.Byte)0x00, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_2ByteSigned.Var_langBed_Wert1_2ByteSigned.Create(), (System.Byte)0x00, true, 0x17, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_2ByteSigned");
+					base.Initialize(0x11u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, 0x00, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_2ByteSigned.Var_langBed_Wert1_2ByteSigned.Create(), 0x00, true, 0x17, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_2ByteSigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_2ByteSigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1715,7 +1635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Passes 1 with first argument 0x15u.
-					base.Initialize(0x15u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, (System.Byte)0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_2ByteSigned.Var_langBed_Wert2_2ByteSigned.Create(), (System.Byte)0x00, true, 0x18, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_2ByteSigned");
+					base.Initialize(0x15u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, 0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_2ByteSigned.Var_langBed_Wert2_2ByteSigned.Create(), 0x00, true, 0x18, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_2ByteSigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_2ByteSigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1766,7 +1686,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Constant 0x4, as in the 1-byte groups, with 2-byte sizing 0x02u and 0xFFFF.
 					// The stored value is 0x00 and the first argument is 0x09u.
-					base.Initialize(0x09u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, (System.Byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_2ByteUnsigned.Var_kurzBed_Wert1_2ByteUnsigned.Create(), (System.Byte)0x00, true, 0x19, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_2ByteUnsigned");
+					base.Initialize(0x09u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, 0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_2ByteUnsigned.Var_kurzBed_Wert1_2ByteUnsigned.Create(), 0x00, true, 0x19, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_2ByteUnsigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1817,7 +1737,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Passes 1 with first argument 0x0Du. The number after true is 0x1A, i.e. its
 					// ParameterIndex 0x16 plus 4.
-					base.Initialize(0x0Du, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, (System.Byte)0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_2ByteUnsigned.Var_kurzBed_Wert2_2ByteUnsigned.Create(), (System.Byte)0x00, true, 0x1A, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_2ByteUnsigned");
+					base.Initialize(0x0Du, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, 0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_2ByteUnsigned.Var_kurzBed_Wert2_2ByteUnsigned.Create(), 0x00, true, 0x1A, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_2ByteUnsigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1865,7 +1785,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// First argument 0x11u with stored value 0x00.
-					base.Initialize(0x11u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, (System.Byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_2ByteUnsigned.Var_langBed_Wert1_2ByteUnsigned.Create(), (System.Byte)0x00, true, 0x1B, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_2ByteUnsigned");
+					base.Initialize(0x11u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, 0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_2ByteUnsigned.Var_langBed_Wert1_2ByteUnsigned.Create(), 0x00, true, 0x1B, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_2ByteUnsigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1913,7 +1833,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Passes 1 with first argument 0x15u and the number 0x1C after true.
-					base.Initialize(0x15u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, (System.Byte)0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_2ByteUnsigned.Var_langBed_Wert2_2ByteUnsigned.Create(), (System.Byte)0x00, true, 0x1C, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_2ByteUnsigned");
+					base.Initialize(0x15u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x02u, 0xFFFF, 0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_2ByteUnsigned.Var_langBed_Wert2_2ByteUnsigned.Create(), 0x00, true, 0x1C, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_2ByteUnsigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_2ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -1964,7 +1884,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Sizing 0x04u and 0xFFFFFFFF, constant 0x6 as in the 2ByteFloat group, and
 					// the double 0.0. The first argument 0x07u satisfies 0x07 + 4 = 0x0B, the same
 					// sum as 0x0A + 1 and 0x09 + 2 for this slot.
-					base.Initialize(0x07u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, (System.Byte)0x00, 0.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_4ByteFloat.Var_kurzBed_Wert1_4ByteFloat.Create(), (System.Byte)0x00, true, 0x1D, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_4ByteFloat");
+					base.Initialize(0x07u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, 0x00, 0.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_4ByteFloat.Var_kurzBed_Wert1_4ByteFloat.Create(), 0x00, true, 0x1D, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_4ByteFloat");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_4ByteFloat Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2014,7 +1934,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Passes 1.0 with first argument 0x0Bu, 4 above 0x07u.
-					base.Initialize(0x0Bu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, (System.Byte)0x00, 1.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_4ByteFloat.Var_kurzBed_Wert2_4ByteFloat.Create(), (System.Byte)0x00, true, 0x1E, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_4ByteFloat");
+					base.Initialize(0x0Bu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, 0x00, 1.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_4ByteFloat.Var_kurzBed_Wert2_4ByteFloat.Create(), 0x00, true, 0x1E, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_4ByteFloat");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_4ByteFloat Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2063,7 +1983,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// First argument 0x0Fu with stored value 0.0. The number after true is 0x1F,
 					// i.e. its ParameterIndex 0x1B plus 4.
-					base.Initialize(0x0Fu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, (System.Byte)0x00, 0.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_4ByteFloat.Var_langBed_Wert1_4ByteFloat.Create(), (System.Byte)0x00, true, 0x1F, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_4ByteFloat");
+					base.Initialize(0x0Fu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, 0x00, 0.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_4ByteFloat.Var_langBed_Wert1_4ByteFloat.Create(), 0x00, true, 0x1F, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_4ByteFloat");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_4ByteFloat Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2111,7 +2031,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Passes 1.0 with first argument 0x13u. That first argument is shared with the
 					// lang Wert2 entries of the other two 4-byte groups.
-					base.Initialize(0x13u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, (System.Byte)0x00, 1.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_4ByteFloat.Var_langBed_Wert2_4ByteFloat.Create(), (System.Byte)0x00, true, 0x20, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_4ByteFloat");
+					base.Initialize(0x13u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, 0x00, 1.0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x6, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_4ByteFloat.Var_langBed_Wert2_4ByteFloat.Create(), 0x00, true, 0x20, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_4ByteFloat");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_4ByteFloat Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2161,7 +2081,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Constant 0x3, as in the 2ByteSigned group, with 4-byte sizing and first
 					// argument 0x07u. The stored value is the int 0.
-					base.Initialize(0x07u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, (System.Byte)0x00, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_4ByteSigned.Var_kurzBed_Wert1_4ByteSigned.Create(), (System.Byte)0x00, true, 0x21, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_4ByteSigned");
+					base.Initialize(0x07u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, 0x00, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_4ByteSigned.Var_kurzBed_Wert1_4ByteSigned.Create(), 0x00, true, 0x21, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_4ByteSigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_4ByteSigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2212,7 +2132,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Passes 1 with first argument 0x0Bu and the number 0x22 after true.
-					base.Initialize(0x0Bu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, (System.Byte)0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_4ByteSigned.Var_kurzBed_Wert2_4ByteSigned.Create(), (System.Byte)0x00, true, 0x22, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_4ByteSigned");
+					base.Initialize(0x0Bu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, 0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_4ByteSigned.Var_kurzBed_Wert2_4ByteSigned.Create(), 0x00, true, 0x22, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_4ByteSigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_4ByteSigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2260,7 +2180,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// First argument 0x0Fu with stored value 0.
-					base.Initialize(0x0Fu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, (System.Byte)0x00, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_4ByteSigned.Var_langBed_Wert1_4ByteSigned.Create(), (System.Byte)0x00, true, 0x23, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_4ByteSigned");
+					base.Initialize(0x0Fu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, 0x00, 0, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_4ByteSigned.Var_langBed_Wert1_4ByteSigned.Create(), 0x00, true, 0x23, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_4ByteSigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_4ByteSigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2309,7 +2229,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Passes 1 with first argument 0x13u. The number after true is 0x24, i.e. its
 					// ParameterIndex 0x20 plus 4.
-					base.Initialize(0x13u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, (System.Byte)0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_4ByteSigned.Var_langBed_Wert2_4ByteSigned.Create(), (System.Byte)0x00, true, 0x24, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_4ByteSigned");
+					base.Initialize(0x13u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, 0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x3, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_4ByteSigned.Var_langBed_Wert2_4ByteSigned.Create(), 0x00, true, 0x24, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_4ByteSigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_4ByteSigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2359,7 +2279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Constant 0x4 with 4-byte sizing, stored value 0x00 and first argument 0x07u.
-					base.Initialize(0x07u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, (System.Byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_4ByteUnsigned.Var_kurzBed_Wert1_4ByteUnsigned.Create(), (System.Byte)0x00, true, 0x25, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_4ByteUnsigned");
+					base.Initialize(0x07u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, 0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_4ByteUnsigned.Var_kurzBed_Wert1_4ByteUnsigned.Create(), 0x00, true, 0x25, "Text_Wert1fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert1_4ByteUnsigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert1_4ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2409,7 +2329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Passes 1 with first argument 0x0Bu and the number 0x26 after true.
-					base.Initialize(0x0Bu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, (System.Byte)0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_4ByteUnsigned.Var_kurzBed_Wert2_4ByteUnsigned.Create(), (System.Byte)0x00, true, 0x26, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_4ByteUnsigned");
+					base.Initialize(0x0Bu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, 0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_4ByteUnsigned.Var_kurzBed_Wert2_4ByteUnsigned.Create(), 0x00, true, 0x26, "Text_Wert2fuerkurzeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_kurzBed_Wert2_4ByteUnsigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_kurzBed_Wert2_4ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2458,7 +2378,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// First argument 0x0Fu with stored value 0x00. The number after true is 0x27,
 					// i.e. its ParameterIndex 0x23 plus 4.
-					base.Initialize(0x0Fu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, (System.Byte)0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_4ByteUnsigned.Var_langBed_Wert1_4ByteUnsigned.Create(), (System.Byte)0x00, true, 0x27, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_4ByteUnsigned");
+					base.Initialize(0x0Fu, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, 0x00, 0x00, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_4ByteUnsigned.Var_langBed_Wert1_4ByteUnsigned.Create(), 0x00, true, 0x27, "Text_Wert1fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert1_4ByteUnsigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert1_4ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -2508,7 +2428,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					base.ParentParameter = parameter;
 					// Passes 1 with first argument 0x13u. Its number after true, 0x28, is the
 					// highest of any entry.
-					base.Initialize(0x13u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, (System.Byte)0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_4ByteUnsigned.Var_langBed_Wert2_4ByteUnsigned.Create(), (System.Byte)0x00, true, 0x28, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_4ByteUnsigned");
+					base.Initialize(0x13u, (MELMENEX.jaltaLor.PDBEnums.AddressAttribute)0x0, 0x04u, 0xFFFFFFFF, 0x00, 1, (MELMENEX.jaltaLor.PDBEnums.ParameterType)0x4, MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_4ByteUnsigned.Var_langBed_Wert2_4ByteUnsigned.Create(), 0x00, true, 0x28, "Text_Wert2fuerlangeBedienung", "hlpTxt$App_KurzLangTasteTBA$Par_langBed_Wert2_4ByteUnsigned");
 				}
 
 				public static MELMENEX.jaltaLor.ProductDatabase.App_KurzLangTasteTBA.Pag_Erweitert.Par_langBed_Wert2_4ByteUnsigned Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

@@ -178,7 +178,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // object is hidden. Because && short-circuits, the value is read only when the parameter
           // exists. A stored value that Convert.ToInt64 cannot convert makes this getter throw
           // instead of returning false.
-          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[0].ParameterValue) == (long)0))  
+          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[0].ParameterValue) == 0))  
           {
             return true;
           }
@@ -198,14 +198,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // StatusObjekttyp 1 yields Percent, and Betriebsart 0 with StatusObjekttyp 0 yields
           // Trigger. Parameters[0].Parameters[1] is read by literal position and must stay the
           // Par_StatusObjekttyp slot.
-          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1))  
+          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1))  
           {
-            PDBEnums.ObjectType objectType = PDBEnums.ObjectType.Percent;
-            if (objectType != PDBEnums.ObjectType.Unknown)
-            {
-              return objectType;
-            }
-            return base.Type;
+            return PDBEnums.ObjectType.Percent;
           }
           // Every other combination reports Trigger, including a hidden Par_StatusObjekttyp and a
           // value of 0. This matches the type passed to Initialize.
@@ -259,7 +254,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // exists only while at least one live colour selector on the first page is not off. So
           // with every selector at 0, this object is hidden even if the stored day/night value is
           // still 1.
-          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == (long)1))  
+          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == 1))  
           {
             return true;
           }
@@ -309,7 +304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Parameters[1].Parameters[1], and needs the value 1. Par_LogikNaeherung uses exactly
           // the same condition, so this object and the inversion setting always appear and
           // disappear together. With the approach function at 0, both are hidden.
-          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[1].ParameterValue) == (long)1))  
+          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[1].ParameterValue) == 1))  
           {
             return true;
           }
@@ -360,7 +355,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // The alarm setting's own Exists joins its terms with a mix of && and ||. Example: in
           // status 1-bit mode with Bereich1_1Bit = 1 and Bereich5_1Bit = 0, Par_TagNachtBetrieb is
           // shown but Par_Alarmfunktion is not, so this object stays hidden in that case.
-          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Alarmfunktion].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[4].ParameterValue) == (long)1))  
+          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Alarmfunktion].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[4].ParameterValue) == 1))  
           {
             return true;
           }
@@ -411,7 +406,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // needs the value 1. The scene setting shares its visibility rule with
           // Par_Alarmfunktion, so this object and Obj_Alarm are only offered under the same
           // first-page colour choices.
-          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_SzenenSpeicherung].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[3].ParameterValue) == (long)1))  
+          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_SzenenSpeicherung].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[3].ParameterValue) == 1))  
           {
             return true;
           }
@@ -653,7 +648,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Exists only in status-light mode: Par_Betriebsart must exist and hold 0. In
             // orientation mode this returns false, and every parameter that tests this one's
             // Exists first is hidden too, whatever value it still stores.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[0].ParameterValue) == (long)0))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[0].ParameterValue) == 0))  
             {
               return true;
             }
@@ -745,13 +740,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // orientation colour (39), zone 1 (5 or 6) or zone 5 (31 or 32). Example: orientation
             // mode with FarbeFunktion = 2 and TagNacht = 0 shows this setting. Switching TagNacht
             // to 1 hides it. Setting FarbeFunktion to 0 hides both this setting and TagNacht.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == (long)0))
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == 0))
             {
-              if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != (long)0) || 
-                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != (long)0) || 
-                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != (long)0) || 
-                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != (long)0) || 
-                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != (long)0)) 
+              if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != 0) || 
+                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != 0) || 
+                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != 0) || 
+                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != 0) || 
+                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != 0)) 
               {
                 return true;
               }
@@ -975,7 +970,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // already requires Betriebsart 0, and must hold 0. Example: Betriebsart 0 with
             // StatusObjekttyp 0 shows it; StatusObjekttyp 1 hides it and shows
             // Par_FarbeBereich1_1Byte instead.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)0))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 0))  
             {
               return true;
             }
@@ -1065,7 +1060,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // holds 1. This is the exact complement of Par_FarbeBereich1_1Bit's condition, so
             // whenever the status type parameter exists, exactly one of the two zone 1 selectors
             // is active.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1))  
             {
               return true;
             }
@@ -1154,8 +1149,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // StatusObjekttyp. A hidden selector's stored value is ignored because its Exists is
             // tested first. Example: 1-byte mode, Bereich1_1Byte = 0 and a stale Bereich1_1Bit = 2
             // still give true through the second term only.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -1240,8 +1235,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Needs a live zone 1 selector (position 5 or 6) holding 1, red. Example: 1-bit mode
             // with Bereich1_1Bit = 1 shows this entry and Bereich1RotHell, while the Aus and Gruen
             // entries of zone 1 are hidden.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == (long)1) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == (long)1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == 1) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -1326,8 +1321,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Needs a live zone 1 selector holding 2, green. Example: 1-byte mode with
             // Bereich1_1Byte = 2 shows this entry and Bereich1GruenHell; changing the selector to
             // 1 swaps both for the Rot pair.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == (long)2) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == (long)2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == 2) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -1410,8 +1405,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Same rule as Bereich1AusDunkel: a live zone 1 selector holding 0. The dim and bright
             // off entries therefore always appear as a pair.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -1494,8 +1489,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Same rule as Bereich1RotDunkel: a live zone 1 selector holding 1. The dim and bright
             // red values of zone 1 therefore appear together.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == (long)1) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == (long)1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == 1) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -1577,8 +1572,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Same rule as Bereich1GruenDunkel: a live zone 1 selector holding 2. The dim value 6
             // and the bright value 13 therefore show as a pair.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == (long)2) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == (long)2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == 2) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -1663,8 +1658,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // zone 5 1-byte selector at position 32 must hold 0. Because the terms are joined by
             // &&, the 1-bit path never shows zones 2 to 4. Example: StatusObjekttyp 1 with
             // Bereich5_1Byte = 0 shows the Aus entries of zones 2, 3, 4 and 5 at once.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -1747,8 +1742,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Needs the 1-byte status type and Bereich5_1Byte = 1. Example: StatusObjekttyp 1 with
             // Bereich5_1Byte = 1 shows the Rot entries of zones 2, 3, 4 and 5, while
             // Bereich1_1Byte still independently picks zone 1's colour.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -1831,8 +1826,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Needs the 1-byte status type and Bereich5_1Byte = 2. Since the selector holds one
             // value at a time, exactly one of the three dim zone 2 entries exists whenever the
             // 1-byte path is live.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -1915,8 +1910,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Same rule as Bereich2AusDunkel: StatusObjekttyp 1 and Bereich5_1Byte = 0. The dim
             // and bright entries of a zone always come and go together.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -1998,8 +1993,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 1, the same pair of tests as
             // Bereich2RotDunkel.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -2083,8 +2078,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // StatusObjekttyp 1 and Bereich5_1Byte = 2. Example: switching StatusObjekttyp from 1
             // to 0 hides this entry even though Bereich5_1Byte still stores 2, because the first
             // term fails.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -2167,8 +2162,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 0. This is identical to zones 2 and 4, so a
             // change to the zone 5 selector flips all three zones in one step.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -2250,8 +2245,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 1.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -2333,8 +2328,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 2, so this entry pairs with
             // Bereich3GruenHell.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -2415,8 +2410,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 0, the same as Bereich3AusDunkel.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -2497,8 +2492,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 1.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -2579,8 +2574,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 2.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -2664,8 +2659,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // StatusObjekttyp 1 and Bereich5_1Byte = 0. Example: with StatusObjekttyp 1 and
             // Bereich5_1Byte = 0, the twelve off entries of zones 2 to 5 are live (zone 5 through
             // its own rule), plus zone 1's pair if Bereich1_1Byte is also 0.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -2746,8 +2741,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 1.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -2828,8 +2823,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 2.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -2910,8 +2905,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 0, matching Bereich4AusDunkel.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -2992,8 +2987,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 1.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -3074,8 +3069,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 2.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -3159,7 +3154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Exists on the status-light, 1-bit path only: Par_StatusObjekttyp present and 0, the
             // same rule as Bereich1_1Bit. The two 1-bit selectors are therefore always shown or
             // hidden together.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)0))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 0))  
             {
               return true;
             }
@@ -3247,7 +3242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Status-light, 1-byte path only: Par_StatusObjekttyp present and 1. Example:
             // Betriebsart 0 with StatusObjekttyp 1 shows this selector and Bereich1_1Byte, while
             // both 1-bit selectors are hidden.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == (long)1))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1))  
             {
               return true;
             }
@@ -3334,8 +3329,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // at position 32, holding 0. This mirrors the zone 1 rule. Example: 1-bit mode with
             // Bereich5_1Bit = 0 shows this entry, while zones 2 to 4 stay hidden because they
             // require the 1-byte path.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -3417,8 +3412,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // A live zone 5 selector (position 31 or 32) holding 1. The hidden selector's stale
             // value cannot open it, because its Exists is checked first.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == (long)1) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == 1) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -3500,8 +3495,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // A live zone 5 selector holding 2. Example: 1-byte mode with Bereich5_1Byte = 2 shows
             // this entry together with the Gruen entries of zones 2, 3 and 4.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == (long)2) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == 2) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -3582,8 +3577,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // Same rule as Bereich5AusDunkel: a live zone 5 selector holding 0.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -3664,8 +3659,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // A live zone 5 selector holding 1, the same rule as Bereich5RotDunkel.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == (long)1) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == 1) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -3746,8 +3741,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // A live zone 5 selector holding 2.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == (long)2) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == (long)2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == 2) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -3833,7 +3828,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Orientation mode only: Par_Betriebsart present and 1. This is the exact opposite of
             // Par_StatusObjekttyp's rule, so when the mode parameter exists, either this selector
             // or the status branch is live, never both.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[0].ParameterValue) == (long)1))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[0].ParameterValue) == 1))  
             {
               return true;
             }
@@ -3919,7 +3914,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Orientation selector present with value 0. Unlike the zone entries, there is only
             // one selector to test, so there is no 1-bit/1-byte alternative here.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == (long)0))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == 0))  
             {
               return true;
             }
@@ -4001,7 +3996,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Orientation selector present with value 1. Example: Betriebsart 1 with FarbeFunktion
             // = 1 shows this entry and Par_FarbeFunktionRotHell and hides the Aus and Gruen pairs.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == (long)1))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == 1))  
             {
               return true;
             }
@@ -4082,7 +4077,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // Orientation selector present with value 2.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == (long)2))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == 2))  
             {
               return true;
             }
@@ -4166,7 +4161,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Orientation selector present with value 0, the same rule as
             // Par_FarbeFunktionAusDunkel.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == (long)0))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == 0))  
             {
               return true;
             }
@@ -4248,7 +4243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // Orientation selector present with value 1.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == (long)1))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == 1))  
             {
               return true;
             }
@@ -4331,7 +4326,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // Orientation selector present with value 2.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == (long)2))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == 2))  
             {
               return true;
             }
@@ -4567,11 +4562,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // (39), zone 1 (5 or 6) or zone 5 (31 or 32), all joined by ||. Example: status 1-byte
             // mode with Bereich1_1Byte = 0 and Bereich5_1Byte = 2 is true through the last term;
             // with both at 0 it is hidden.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != 0)) 
             {
               return true;
             }
@@ -4656,11 +4651,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Identical rule to Par_TagNachtBetrieb: any live colour selector that is not off,
             // joined by ||. These two settings therefore always share visibility.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != 0)) 
             {
               return true;
             }
@@ -4746,7 +4741,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Depends only on Par_Naeherungsfunktion: it must exist and hold 1. Through that
             // parameter it inherits the first-page rule, so an all-off colour configuration hides
             // it as well.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[1].ParameterValue) == (long)1))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[1].ParameterValue) == 1))  
             {
               return true;
             }
@@ -4832,11 +4827,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // && zone5 1-bit(31)) || (zone1 1-byte(6) && zone5 1-byte(32)), each term also needing
             // Exists and a nonzero value. Example: 1-byte mode with Bereich1_1Byte = 1 and
             // Bereich5_1Byte = 0 gives false; setting Bereich5_1Byte to 2 gives true.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != (long)0) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != (long)0) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != 0) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != 0) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != 0)) 
             {
               return true;
             }
@@ -4923,11 +4918,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // nonzero) || (both 1-byte zone selectors nonzero). Example: 1-bit mode with
             // Bereich1_1Bit = 2 and Bereich5_1Bit = 1 is true through the middle term; with
             // Bereich5_1Bit = 0 it is false.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != (long)0) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != (long)0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != (long)0) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != (long)0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != 0) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != 0) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != 0)) 
             {
               return true;
             }

@@ -30,7 +30,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			this.Channel = channel;
 			// Signature 53254 and version 86 are passed as UInt16 values; both fit, since UInt16
 			// holds up to 65535.
-			base.Initialize(Convert.ToUInt32(1), AppType.Cature, Convert.ToUInt16(53254), Convert.ToUInt16(86), "Text_Aktiv", "hlpTxt$App_ObjektRTR");
+			base.Initialize(1, AppType.Cature, 53254, 86, "Text_Aktiv", "hlpTxt$App_ObjektRTR");
 		}
 
 
@@ -467,30 +467,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// example, 2 gives Unsigned8Bit and 3 gives Bit1.
 					if (Application.Parameters[7].Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 1)
 					{
-						ObjectType tmp = ObjectType.Unsigned8Bit;
-						if (tmp != ObjectType.Undefined)
-						{
-							return tmp;
-						}
-						return base.Type;
+						return ObjectType.Unsigned8Bit;
 					}
 					if (Application.Parameters[7].Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 2)
 					{
-						ObjectType tmp = ObjectType.Unsigned8Bit;
-						if (tmp != ObjectType.Undefined)
-						{
-							return tmp;
-						}
-						return base.Type;
+						return ObjectType.Unsigned8Bit;
 					}
 					if (Application.Parameters[7].Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 4)
 					{
-						ObjectType tmp = ObjectType.Unsigned8Bit;
-						if (tmp != ObjectType.Undefined)
-						{
-							return tmp;
-						}
-						return base.Type;
+						return ObjectType.Unsigned8Bit;
 					}
 					// Returned literally rather than through base.Type, so changing the type
 					// passed to Initialize does not change this fallback.
@@ -548,30 +533,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// object exists reports the same type for the same settings.
 					if (Application.Parameters[7].Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 1)
 					{
-						ObjectType tmp = ObjectType.Unsigned8Bit;
-						if (tmp != ObjectType.Undefined)
-						{
-							return tmp;
-						}
-						return base.Type;
+						return ObjectType.Unsigned8Bit;
 					}
 					if (Application.Parameters[7].Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 2)
 					{
-						ObjectType tmp = ObjectType.Unsigned8Bit;
-						if (tmp != ObjectType.Undefined)
-						{
-							return tmp;
-						}
-						return base.Type;
+						return ObjectType.Unsigned8Bit;
 					}
 					if (Application.Parameters[7].Parameters[0].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 4)
 					{
-						ObjectType tmp = ObjectType.Unsigned8Bit;
-						if (tmp != ObjectType.Undefined)
-						{
-							return tmp;
-						}
-						return base.Type;
+						return ObjectType.Unsigned8Bit;
 					}
 					return ObjectType.Bit1;
 				}
@@ -665,12 +635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// value 1 gives Unsigned8Bit; everything else gives Bit1.
 					if (Application.Parameters[7].Parameters[1].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[1].Parameters[0].ParameterValue) == 1)
 					{
-						ObjectType tmp = ObjectType.Unsigned8Bit;
-						if (tmp != ObjectType.Undefined)
-						{
-							return tmp;
-						}
-						return base.Type;
+						return ObjectType.Unsigned8Bit;
 					}
 					return ObjectType.Bit1;
 				}
@@ -727,12 +692,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// Same entry and same rule as the combined variant's Type.
 					if (Application.Parameters[7].Parameters[1].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[1].Parameters[0].ParameterValue) == 1)
 					{
-						ObjectType tmp = ObjectType.Unsigned8Bit;
-						if (tmp != ObjectType.Undefined)
-						{
-							return tmp;
-						}
-						return base.Type;
+						return ObjectType.Unsigned8Bit;
 					}
 					return ObjectType.Bit1;
 				}
@@ -788,30 +748,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// types.
 					if (Application.Parameters[7].Parameters[2].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue) == 1)
 					{
-						ObjectType tmp = ObjectType.Unsigned8Bit;
-						if (tmp != ObjectType.Undefined)
-						{
-							return tmp;
-						}
-						return base.Type;
+						return ObjectType.Unsigned8Bit;
 					}
 					if (Application.Parameters[7].Parameters[2].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue) == 2)
 					{
-						ObjectType tmp = ObjectType.Unsigned8Bit;
-						if (tmp != ObjectType.Undefined)
-						{
-							return tmp;
-						}
-						return base.Type;
+						return ObjectType.Unsigned8Bit;
 					}
 					if (Application.Parameters[7].Parameters[2].Parameters[1].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[2].Parameters[1].ParameterValue) == 4)
 					{
-						ObjectType tmp = ObjectType.Unsigned8Bit;
-						if (tmp != ObjectType.Undefined)
-						{
-							return tmp;
-						}
-						return base.Type;
+						return ObjectType.Unsigned8Bit;
 					}
 					return ObjectType.Bit1;
 				}

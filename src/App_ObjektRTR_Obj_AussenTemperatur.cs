@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Flags match Obj_KondenswasserAlarm and Obj_TaupunktAlarm, with the third flag
 				// false, unlike the other OT_TEMP objects here; 9 is both first and eleventh
 				// argument.
-				base.Initialize(9, true, true, false, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_TEMP, 9, "Text_Außentemperatur", null);
+				base.Initialize(9, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.OT_TEMP, 9, "Text_Außentemperatur", null);
 			}
 
 			/// <summary>

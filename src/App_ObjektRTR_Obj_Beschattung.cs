@@ -37,7 +37,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Flag pattern shared with Obj_Sommerkompensation and Obj_SollwertSlave, in which
 				// the second and sixth flags are false and the third is true.
-				base.Initialize(30, true, false, true, false, false, false, true, (byte)3, PDBEnums.ObjectType.OT_SHADING, 30, "Text_Beschattung", null);
+				base.Initialize(30, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.OT_SHADING, 30, "Text_Beschattung", null);
 			}
 
 			/// <summary>

@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// The only object here whose first flag is false; 33 is both first and eleventh
 				// argument.
-				base.Initialize(33, false, true, false, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ONOFF, 33, "Text_Einheitenumschaltung", null);
+				base.Initialize(33, false, true, false, false, true, false, true, 3, PDBEnums.ObjectType.OT_ONOFF, 33, "Text_Einheitenumschaltung", null);
 			}
 
 			/// <summary>

@@ -42,7 +42,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// The number 27 is passed both as first and as eleventh argument, and every object
 				// of App_ObjektRTR keeps these two equal; the text key names the display text and
 				// OT_ONOFF fixes the data type.
-				base.Initialize(27, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ONOFF, 27, "Text_FanCoilmanuellautomatik", null);
+				base.Initialize(27, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_ONOFF, 27, "Text_FanCoilmanuellautomatik", null);
 			}
 
 			/// <summary>

@@ -39,7 +39,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Same flags as Obj_FancoilManuellAutomatik; only the number 28, the OT_ENUM type
 				// and the text key differ.
-				base.Initialize(28, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ENUM, 28, "Text_FancoilStufe", null);
+				base.Initialize(28, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_ENUM, 28, "Text_FancoilStufe", null);
 			}
 
 			/// <summary>

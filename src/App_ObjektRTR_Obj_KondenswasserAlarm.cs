@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Flags match Obj_TaupunktAlarm and Obj_StatusFancoilStufe, with the third flag
 				// false; 32 appears as first and as eleventh argument.
-				base.Initialize(32, true, true, false, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ONOFF, 32, "Text_Kondenswasseralarm", null);
+				base.Initialize(32, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.OT_ONOFF, 32, "Text_Kondenswasseralarm", null);
 			}
 
 			/// <summary>

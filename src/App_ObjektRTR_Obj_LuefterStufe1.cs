@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Flags match Obj_FancoilStufe and Obj_LuefterStufe2; only the number, the type
 				// and the text key differ.
-				base.Initialize(35, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ONOFF, 35, "Text_Luefterstufe1", null);
+				base.Initialize(35, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_ONOFF, 35, "Text_Luefterstufe1", null);
 			}
 
 			/// <summary>

@@ -37,7 +37,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Same flags as Obj_LuefterStufe1; the number 36 appears as both first and
 				// eleventh argument.
-				base.Initialize(36, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ONOFF, 36, "Text_Luefterstufe2", null);
+				base.Initialize(36, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_ONOFF, 36, "Text_Luefterstufe2", null);
 			}
 
 			/// <summary>

@@ -26,7 +26,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_LuefterStufe3(ProductData.Application application) : base()
 			{
 				this.Application = application;
-				base.Initialize(37, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ONOFF, 37, "Text_Luefterstufe3", null);
+				base.Initialize(37, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_ONOFF, 37, "Text_Luefterstufe3", null);
 			}
 
 			public static Obj_LuefterStufe3 Create(ProductData.Application application)
@@ -48,7 +48,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_LuefterStufe4(ProductData.Application application) : base()
 			{
 				this.Application = application;
-				base.Initialize(38, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ONOFF, 38, "Text_Luefterstufe4", null);
+				base.Initialize(38, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_ONOFF, 38, "Text_Luefterstufe4", null);
 			}
 
 			public static Obj_LuefterStufe4 Create(ProductData.Application application)
@@ -70,7 +70,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Obj_LuefterStufe5(ProductData.Application application) : base()
 			{
 				this.Application = application;
-				base.Initialize(39, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ONOFF, 39, "Text_Luefterstufe5", null);
+				base.Initialize(39, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_ONOFF, 39, "Text_Luefterstufe5", null);
 			}
 
 			public static Obj_LuefterStufe5 Create(ProductData.Application application)

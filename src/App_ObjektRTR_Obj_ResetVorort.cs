@@ -37,7 +37,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Flags match Obj_KondenswasserAlarm and Obj_TaupunktAlarm; 19 is both first and
 				// eleventh argument.
-				base.Initialize(19, true, true, false, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ONOFF, 19, "Text_Vorortbedienungzuruecksetzen", null);
+				base.Initialize(19, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.OT_ONOFF, 19, "Text_Vorortbedienungzuruecksetzen", null);
 			}
 
 			/// <summary>

@@ -39,7 +39,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Flags match the other Sollwert objects numbered 10 to 17; 14 is both first and
 				// eleventh argument.
-				base.Initialize(14, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_TEMP, 14, "Text_BasissollwertHeizenFrostschutz", null);
+				base.Initialize(14, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_TEMP, 14, "Text_BasissollwertHeizenFrostschutz", null);
 			}
 
 			/// <summary>

@@ -63,7 +63,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// The text key here equals the getter's fallback key; flags match the other
 				// Sollwert objects numbered 10 to 17.
-				base.Initialize(10, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_TEMP, 10, "Text_BasissollwertHeizenKomfort", null);
+				base.Initialize(10, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_TEMP, 10, "Text_BasissollwertHeizenKomfort", null);
 			}
 
 			/// <summary>

@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Flags match the other Sollwert objects numbered 10 to 17; 13 is both first and
 				// eleventh argument.
-				base.Initialize(13, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_TEMP, 13, "Text_BasissollwertHeizenNachtbetrieb", null);
+				base.Initialize(13, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_TEMP, 13, "Text_BasissollwertHeizenNachtbetrieb", null);
 			}
 
 			/// <summary>

@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Flags match the other Sollwert objects; 12 appears as first and eleventh
 				// argument.
-				base.Initialize(12, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_TEMP, 12, "Text_BasissollwertHeizenStandby", null);
+				base.Initialize(12, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_TEMP, 12, "Text_BasissollwertHeizenStandby", null);
 			}
 
 			/// <summary>

@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Flags match the other Sollwert objects; 17 appears as first and eleventh
 				// argument.
-				base.Initialize(17, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_TEMP, 17, "Text_BasissollwertKuehlenHitzeschutz", null);
+				base.Initialize(17, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_TEMP, 17, "Text_BasissollwertKuehlenHitzeschutz", null);
 			}
 
 			/// <summary>

@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Flags match the other Sollwert objects; 15 appears as first and eleventh
 				// argument.
-				base.Initialize(15, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_TEMP, 15, "Text_BasissollwertKuehlenStandby", null);
+				base.Initialize(15, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_TEMP, 15, "Text_BasissollwertKuehlenStandby", null);
 			}
 
 			/// <summary>

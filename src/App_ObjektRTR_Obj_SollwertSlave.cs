@@ -39,7 +39,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Flag pattern shared with Obj_Beschattung and Obj_Sommerkompensation, with the
 				// second and sixth flags false, unlike the other Sollwert objects; 18 is both
 				// first and eleventh argument.
-				base.Initialize(18, true, false, true, false, false, false, true, (byte)3, PDBEnums.ObjectType.OT_TEMP, 18, "Text_BasissollwertfuerGruppen_Masterbetrieb", null);
+				base.Initialize(18, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.OT_TEMP, 18, "Text_BasissollwertfuerGruppen_Masterbetrieb", null);
 			}
 
 			/// <summary>

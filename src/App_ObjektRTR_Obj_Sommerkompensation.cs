@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Flags match Obj_Beschattung and Obj_SollwertSlave; 34 appears as first and
 				// eleventh argument.
-				base.Initialize(34, true, false, true, false, false, false, true, (byte)3, PDBEnums.ObjectType.OT_ONOFF, 34, "Text_Sommerkompensation", null);
+				base.Initialize(34, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.OT_ONOFF, 34, "Text_Sommerkompensation", null);
 			}
 
 			/// <summary>

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				this.Application = application;
 
 				// Flags match Obj_FancoilStufe except the third, which is false here.
-				base.Initialize(29, true, true, false, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ENUM, 29, "Text_StatusFancoilStufe", null);
+				base.Initialize(29, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.OT_ENUM, 29, "Text_StatusFancoilStufe", null);
 			}
 
 			/// <summary>

@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Flags match Obj_KondenswasserAlarm; only the number 31, repeated as eleventh
 				// argument, and the text key differ.
-				base.Initialize(31, true, true, false, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ONOFF, 31, "Text_Taupunktalarm", null);
+				base.Initialize(31, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.OT_ONOFF, 31, "Text_Taupunktalarm", null);
 			}
 
 			/// <summary>

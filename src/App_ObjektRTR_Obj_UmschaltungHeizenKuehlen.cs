@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				// Flags match Obj_FancoilManuellAutomatik; 24 appears as first and eleventh
 				// argument.
-				base.Initialize(24, true, true, true, false, true, false, true, (byte)3, PDBEnums.ObjectType.OT_ONOFF, 24, "Text_UmschaltungHeizen1Kuehlen0", null);
+				base.Initialize(24, true, true, true, false, true, false, true, 3, PDBEnums.ObjectType.OT_ONOFF, 24, "Text_UmschaltungHeizen1Kuehlen0", null);
 			}
 
 			/// <summary>

@@ -88,15 +88,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// or a missing parameter, gives OT_ONOFF.
 					if (Application.Parameters[7].Parameters[3].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[7].Parameters[3].Parameters[0].ParameterValue) == 1))
 					{
-						var returnValue = PDBEnums.ObjectType.OT_ENUM_;
-
-						// base.Type is returned only if OT_ENUM_ equals OT_PARAMETER; otherwise
-						// OT_ENUM_ is returned.
-						if (!(PDBEnums.ObjectType.OT_PARAMETER == returnValue))
-						    return returnValue;
-
-						return base.Type;
-
+						return PDBEnums.ObjectType.OT_ENUM_;
 					}
 					else
 					{

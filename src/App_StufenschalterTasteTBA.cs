@@ -34,8 +34,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             this.Initialize(
                 1U	// index
                 , AppType.Unspecified	// appType
-                , (UInt16)45081	// appNumber
-                , (UInt16)10	// appVersion
+                , 45081	// appNumber
+                , 10	// appVersion
                 , "Text_StufenschalterWippeobenunten"	// nameKey
                 , "hlpTxt$App_StufenschalterTasteTBA"	// helpKey
             );
@@ -294,7 +294,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     , null	// variable
                     , 0	// defBase
                     , true	// isVisible
-                    , (Byte)10	// visibleInTreeView
+                    , 10	// visibleInTreeView
                     , "Text_AllgemeineParameter"	// nameKey
                     , null	// helpKey
                 );
@@ -348,7 +348,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         , Var_AnzahlObjekte.Create()	// variable
                         , 0	// defBase
                         , true	// isVisible
-                        , (Byte)2	// visibleInTreeView
+                        , 2	// visibleInTreeView
                         , "Text_AnzahlderObjekte"	// nameKey
                         , "hlpTxt$App_StufenschalterTasteTBA$Par_AnzahlObjekte"	// helpKey
                     );
@@ -395,7 +395,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         , Var_ZeitAuswertung.Create()	// variable
                         , 0	// defBase
                         , true	// isVisible
-                        , (Byte)1	// visibleInTreeView
+                        , 1	// visibleInTreeView
                         , "Text_Auswertezeitraums"	// nameKey
                         , "hlpTxt$App_StufenschalterTasteTBA$Par_ZeitAuswertung"	// helpKey
                     );
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     , null	// variable
                     , 0	// defBase
                     , true	// isVisible
-                    , (Byte)11	// visibleInTreeView
+                    , 11	// visibleInTreeView
                     , "Text_ErweiterteParameter"	// nameKey
                     , null	// helpKey
                 );
@@ -507,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         , Var_Langbedienung.Create()	// variable
                         , 0	// defBase
                         , false	// isVisible
-                        , (Byte)4	// visibleInTreeView
+                        , 4	// visibleInTreeView
                         , "Text_Langbedienung"	// nameKey
                         , "hlpTxt$App_StufenschalterTasteTBA$Par_Langbedienung"	// helpKey
                     );
@@ -551,7 +551,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         , Var_ZeitAuswertung.Create()	// variable
                         , 0	// defBase
                         , true	// isVisible
-                        , (Byte)0	// visibleInTreeView
+                        , 0	// visibleInTreeView
                         , "Text_ZeitfuerLangbedienungs"	// nameKey
                         , "hlpTxt$App_StufenschalterTasteTBA$Par_ZeitLangbedienung"	// helpKey
                     );
@@ -617,7 +617,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         , Var_Bedienrichtung.Create()	// variable
                         , 0	// defBase
                         , true	// isVisible
-                        , (Byte)5	// visibleInTreeView
+                        , 5	// visibleInTreeView
                         , "Text_SendenvonObjekten"	// nameKey
                         , "hlpTxt$App_StufenschalterTasteTBA$Par_ObjektSenden"	// helpKey
                     );
@@ -660,7 +660,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         , Var_Objektwerte.Create()	// variable
                         , 0	// defBase
                         , true	// isVisible
-                        , (Byte)3	// visibleInTreeView
+                        , 3	// visibleInTreeView
                         , "Text_Objektwerte"	// nameKey
                         , "hlpTxt$App_StufenschalterTasteTBA$Par_Objektwerte"	// helpKey
                     );
@@ -704,7 +704,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         , Var_Bitmuster.Create()	// variable
                         , 0	// defBase
                         , true	// isVisible
-                        , (Byte)6	// visibleInTreeView
+                        , 6	// visibleInTreeView
                         , "Text_BitmusterderObjektwerte"	// nameKey
                         , "hlpTxt$App_StufenschalterTasteTBA$Par_Bitmuster"	// helpKey
                     );

@@ -121,82 +121,39 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// that does not exist is never read here.
 					if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 1 ) 
 					{
-								ObjectType retObj_DynBit = ObjectType.DPT_Switch;
-								// Each branch compares a constant with Nodefined and falls back to
-								// base.Type only if the constant equals Nodefined; the same
-								// pattern repeats in every branch below.
-								if (retObj_DynBit != ObjectType.Nodefined)
-								{
-									return retObj_DynBit;
-								}
-								return base.Type;
+								return ObjectType.DPT_Switch;
 					}
 					else if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 2 ) 
 					{
 								// Selector value 2.
-								ObjectType retObj_DynProz = ObjectType.DPT_Scaling;
-								if (retObj_DynProz != ObjectType.Nodefined)
-								{
-									return retObj_DynProz;
-								}
-								return base.Type;
+								return ObjectType.DPT_Scaling;
 					}
 					else if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 3 ) 
 					{
-								ObjectType retObj_DynByte = ObjectType.DPT_Value;
-								if (retObj_DynByte != ObjectType.Nodefined)
-								{
-									return retObj_DynByte;
-								}
-								return base.Type;
+								return ObjectType.DPT_Value;
 					}
 					else if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 4 ) 
 					{
 								// Selector value 4.
-								ObjectType retObj_Float = ObjectType.Float2Byte_V16;
-								if (retObj_Float != ObjectType.Nodefined)
-								{
-									return retObj_Float;
-								}
-								return base.Type;
+								return ObjectType.Float2Byte_V16;
 					}
 					else if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 5 ) 
 					{
-								ObjectType retObj_Signed = ObjectType.DPT_2Bit;
-								if (retObj_Signed != ObjectType.Nodefined)
-								{
-									return retObj_Signed;
-								}
-								return base.Type;
+								return ObjectType.DPT_2Bit;
 					}
 					else if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 6 ) 
 					{
 								// Selector value 6.
-								ObjectType retObj_Unsigned = ObjectType.DPT_Value2;
-								if (retObj_Unsigned != ObjectType.Nodefined)
-								{
-									return retObj_Unsigned;
-								}
-								return base.Type;
+								return ObjectType.DPT_Value2;
 					}
 					else if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 7 ) 
 					{
-								ObjectType retObj_4ByteFloat = ObjectType.DPT_4Bit;
-								if (retObj_4ByteFloat != ObjectType.Nodefined)
-								{
-									return retObj_4ByteFloat;
-								}
-								return base.Type;
+								return ObjectType.DPT_4Bit;
 					}
 					else if (Application.Parameters[0].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 8 ) 
 					{
 								// Selector value 8, the highest value with its own branch.
-								ObjectType retObj_4ByteSigned = ObjectType.DPT_3Bit;
-								if (retObj_4ByteSigned != ObjectType.Nodefined)
-								{
-									return retObj_4ByteSigned;
-								}
-								return base.Type;
+								return ObjectType.DPT_3Bit;
 					}
 					else 
 					{

@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			Channel = channel;
 			// Channel is assigned first, so the instance already holds its channel when Initialize
 			// runs with the application's fixed settings.
-			Initialize((uint)1, AppType.Application_Specific, 45070, 14, "Text_WertsenderWippegesamt", "hlpTxt$App_WertWippeTBA");
+			Initialize(1, AppType.Application_Specific, 45070, 14, "Text_WertsenderWippegesamt", "hlpTxt$App_WertWippeTBA");
 		}
 
 		/// <summary>
@@ -183,7 +183,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				// Its position argument is 0, matching ParameterIndex.Par_Objekttyp.
-				Initialize ((uint)13, AddressAttribute.NotUsed, (uint)1, (ulong)48, (byte)4, (object)0, ParameterType.enumType, Var_Objekttyp.Create(), (byte)0, true, 0, "Text_Objekttyp", "hlpTxt$App_WertWippeTBA$Par_Objekttyp");
+				Initialize (13, AddressAttribute.NotUsed, 1, 48, 4, 0, ParameterType.enumType, Var_Objekttyp.Create(), 0, true, 0, "Text_Objekttyp", "hlpTxt$App_WertWippeTBA$Par_Objekttyp");
 			}
 			public static Par_Objekttyp Create(Application application)
 			{
@@ -199,15 +199,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_Objekttyp()
 				{
 					Options options = new ProductData.Options();
-					options ["Text_1Bit"] = (long) 0;
-					options ["Text_1Byte0100Prozent"] = (long) 1;
-					options ["Text_1Byte0255"] = (long) 1;
-					options ["Text_2ByteFloat"] = (long) 2;
-					options ["Text_2ByteSigned"] = (long) 2;
-					options ["Text_2ByteUnsigned"] = (long) 2;
-					options ["Text_4ByteFloat"] = (long) 3;
-					options ["Text_4ByteSigned"] = (long) 3;
-					options ["Text_4ByteUnsigned"] = (long) 3;
+					options ["Text_1Bit"] = 0;
+					options ["Text_1Byte0100Prozent"] = 1;
+					options ["Text_1Byte0255"] = 1;
+					options ["Text_2ByteFloat"] = 2;
+					options ["Text_2ByteSigned"] = 2;
+					options ["Text_2ByteUnsigned"] = 2;
+					options ["Text_4ByteFloat"] = 3;
+					options ["Text_4ByteSigned"] = 3;
+					options ["Text_4ByteUnsigned"] = 3;
 					Initialize(options);
 				}
 				public static Var_Objekttyp Create()
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				Application = application;
 				// Position argument 1; the object argument is 2, one of the stored values offered
 				// by Var_Arbeitsweise.
-				Initialize ((uint)13, AddressAttribute.NotUsed, (uint)1, (ulong)192, (byte)6, (object)2, ParameterType.enumType, Var_Arbeitsweise.Create(), (byte)0, true, 1, "Text_ArbeitsweisederWippe", "hlpTxt$App_WertWippeTBA$Par_Arbeitsweise");
+				Initialize (13, AddressAttribute.NotUsed, 1, 192, 6, 2, ParameterType.enumType, Var_Arbeitsweise.Create(), 0, true, 1, "Text_ArbeitsweisederWippe", "hlpTxt$App_WertWippeTBA$Par_Arbeitsweise");
 			}
 			public static Par_Arbeitsweise Create(Application application)
 			{
@@ -245,9 +245,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// The three choices are stored as 1, 2 and 0. The stored numbers do not follow
 					// the listing order, so code reading this parameter has to compare against
 					// these values, not against positions.
-					options ["Text_obenWert1untenWert2"] = (long) 1;
-					options ["Text_obenWert2untenWert1"] = (long) 2;
-					options ["Text_abwechselndWert1Wert2"] = (long) 0;
+					options ["Text_obenWert1untenWert2"] = 1;
+					options ["Text_obenWert2untenWert1"] = 2;
+					options ["Text_abwechselndWert1Wert2"] = 0;
 					Initialize(options);
 				}
 				public static Var_Arbeitsweise Create()
@@ -268,7 +268,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert1_1Bit(Application application)
 			{
 				Application = application;
-				Initialize ((uint)8, AddressAttribute.NotUsed, (uint)1, (ulong)1, (byte)0, (object)0, ParameterType.enumType, Var_Wert1_1Bit.Create(), (byte)0, true, 2, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_1Bit");
+				Initialize (8, AddressAttribute.NotUsed, 1, 1, 0, 0, ParameterType.enumType, Var_Wert1_1Bit.Create(), 0, true, 2, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_1Bit");
 			}
 			public static Par_Wert1_1Bit Create(Application application)
 			{
@@ -296,8 +296,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_Wert1_1Bit()
 				{
 					Options options = new ProductData.Options();
-					options ["Text_aus"] = (long) 0;
-					options ["Text_ein"] = (long) 1;
+					options ["Text_aus"] = 0;
+					options ["Text_ein"] = 1;
 					Initialize(options);
 				}
 				public static Var_Wert1_1Bit Create()
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert2_1Bit(Application application)
 			{
 				Application = application;
-				Initialize ((uint)12, AddressAttribute.NotUsed, (uint)1, (ulong)1, (byte)0, (object)1, ParameterType.enumType, Var_Wert2_1Bit.Create(), (byte)0, true, 3, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_1Bit");
+				Initialize (12, AddressAttribute.NotUsed, 1, 1, 0, 1, ParameterType.enumType, Var_Wert2_1Bit.Create(), 0, true, 3, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_1Bit");
 			}
 			public static Par_Wert2_1Bit Create(Application application)
 			{
@@ -346,8 +346,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				private Var_Wert2_1Bit()
 				{
 					Options options = new ProductData.Options();
-					options ["Text_aus"] = (long) 0;
-					options ["Text_ein"] = (long) 1;
+					options ["Text_aus"] = 0;
+					options ["Text_ein"] = 1;
 					Initialize(options);
 				}
 				public static Var_Wert2_1Bit Create()
@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert1_1ByteProzent(Application application)
 			{
 				Application = application;
-				Initialize ((uint)8, AddressAttribute.NotUsed, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.unsigned8, Var_Wert1_1ByteProzent.Create(), (byte)0, true, 4, "Text_Wert1Prozent", "hlpTxt$App_WertWippeTBA$Par_Wert1_1ByteProzent");
+				Initialize (8, AddressAttribute.NotUsed, 1, 255, 0, 0, ParameterType.unsigned8, Var_Wert1_1ByteProzent.Create(), 0, true, 4, "Text_Wert1Prozent", "hlpTxt$App_WertWippeTBA$Par_Wert1_1ByteProzent");
 			}
 			public static Par_Wert1_1ByteProzent Create(Application application)
 			{
@@ -393,7 +393,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				private Var_Wert1_1ByteProzent()
 				{
-					Initialize((ulong)0, (ulong)100);
+					Initialize(0, 100);
 					Factor = 2.55f;
 				}
 				public static Var_Wert1_1ByteProzent Create()
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert2_1ByteProzent(Application application)
 			{
 				Application = application;
-				Initialize ((uint)12, AddressAttribute.NotUsed, (uint)1, (ulong)255, (byte)0, (object)100, ParameterType.unsigned8, Var_Wert2_1ByteProzent.Create(), (byte)0, true, 5, "Text_Wert2Prozent", "hlpTxt$App_WertWippeTBA$Par_Wert2_1ByteProzent");
+				Initialize (12, AddressAttribute.NotUsed, 1, 255, 0, 100, ParameterType.unsigned8, Var_Wert2_1ByteProzent.Create(), 0, true, 5, "Text_Wert2Prozent", "hlpTxt$App_WertWippeTBA$Par_Wert2_1ByteProzent");
 			}
 			public static Par_Wert2_1ByteProzent Create(Application application)
 			{
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				private Var_Wert2_1ByteProzent()
 				{
-					Initialize((ulong)0, (ulong)100);
+					Initialize(0, 100);
 					Factor = 2.55f;
 				}
 				public static Var_Wert2_1ByteProzent Create()
@@ -460,7 +460,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert1_1Byte0_255(Application application)
 			{
 				Application = application;
-				Initialize ((uint)8, AddressAttribute.NotUsed, (uint)1, (ulong)255, (byte)0, (object)0, ParameterType.unsigned8, Var_Wert1_1Byte0_255.Create(), (byte)0, true, 6, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_1Byte0_255");
+				Initialize (8, AddressAttribute.NotUsed, 1, 255, 0, 0, ParameterType.unsigned8, Var_Wert1_1Byte0_255.Create(), 0, true, 6, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_1Byte0_255");
 			}
 			public static Par_Wert1_1Byte0_255 Create(Application application)
 			{
@@ -485,7 +485,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				private Var_Wert1_1Byte0_255()
 				{
-					Initialize((ulong)0, (ulong)255);
+					Initialize(0, 255);
 				}
 				public static Var_Wert1_1Byte0_255 Create()
 				{
@@ -505,7 +505,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert2_1Byte0_255(Application application)
 			{
 				Application = application;
-				Initialize ((uint)12, AddressAttribute.NotUsed, (uint)1, (ulong)255, (byte)0, (object)255, ParameterType.unsigned8, Var_Wert2_1Byte0_255.Create(), (byte)0, true, 7, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_1Byte0_255");
+				Initialize (12, AddressAttribute.NotUsed, 1, 255, 0, 255, ParameterType.unsigned8, Var_Wert2_1Byte0_255.Create(), 0, true, 7, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_1Byte0_255");
 			}
 			public static Par_Wert2_1Byte0_255 Create(Application application)
 			{
@@ -527,7 +527,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				private Var_Wert2_1Byte0_255()
 				{
-					Initialize((ulong)0, (ulong)255);
+					Initialize(0, 255);
 				}
 				public static Var_Wert2_1Byte0_255 Create()
 				{
@@ -547,7 +547,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert1_2ByteFloat(Application application)
 			{
 				Application = application;
-				Initialize ((uint)7, AddressAttribute.NotUsed, (uint)2, (ulong)65535, (byte)0, (object)0D, ParameterType.generic16Float, Var_Wert1_2ByteFloat.Create(), (byte)0, true, 8, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_2ByteFloat");
+				Initialize (7, AddressAttribute.NotUsed, 2, 65535, 0, (object)0D, ParameterType.generic16Float, Var_Wert1_2ByteFloat.Create(), 0, true, 8, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_2ByteFloat");
 			}
 			public static Par_Wert1_2ByteFloat Create(Application application)
 			{
@@ -593,7 +593,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert2_2ByteFloat(Application application)
 			{
 				Application = application;
-				Initialize ((uint)11, AddressAttribute.NotUsed, (uint)2, (ulong)65535, (byte)0, (object)1D, ParameterType.generic16Float, Var_Wert2_2ByteFloat.Create(), (byte)0, true, 9, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_2ByteFloat");
+				Initialize (11, AddressAttribute.NotUsed, 2, 65535, 0, (object)1D, ParameterType.generic16Float, Var_Wert2_2ByteFloat.Create(), 0, true, 9, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_2ByteFloat");
 			}
 			public static Par_Wert2_2ByteFloat Create(Application application)
 			{
@@ -634,7 +634,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert1_2ByteSigned(Application application)
 			{
 				Application = application;
-				Initialize ((uint)7, AddressAttribute.NotUsed, (uint)2, (ulong)65535, (byte)0, (object)0, ParameterType.signed16, Var_Wert1_2ByteSigned.Create(), (byte)0, true, 10, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_2ByteSigned");
+				Initialize (7, AddressAttribute.NotUsed, 2, 65535, 0, 0, ParameterType.signed16, Var_Wert1_2ByteSigned.Create(), 0, true, 10, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_2ByteSigned");
 			}
 			public static Par_Wert1_2ByteSigned Create(Application application)
 			{
@@ -679,7 +679,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert2_2ByteSigned(Application application)
 			{
 				Application = application;
-				Initialize ((uint)11, AddressAttribute.NotUsed, (uint)2, (ulong)65535, (byte)0, (object)1, ParameterType.signed16, Var_Wert2_2ByteSigned.Create(), (byte)0, true, 11, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_2ByteSigned");
+				Initialize (11, AddressAttribute.NotUsed, 2, 65535, 0, 1, ParameterType.signed16, Var_Wert2_2ByteSigned.Create(), 0, true, 11, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_2ByteSigned");
 			}
 			public static Par_Wert2_2ByteSigned Create(Application application)
 			{
@@ -720,7 +720,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert1_2ByteUnsigned(Application application)
 			{
 				Application = application;
-				Initialize ((uint)7, AddressAttribute.NotUsed, (uint)2, (ulong)65535, (byte)0, (object)0, ParameterType.unsigned8, Var_Wert1_2ByteUnsigned.Create(), (byte)0, true, 12, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_2ByteUnsigned");
+				Initialize (7, AddressAttribute.NotUsed, 2, 65535, 0, 0, ParameterType.unsigned8, Var_Wert1_2ByteUnsigned.Create(), 0, true, 12, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_2ByteUnsigned");
 			}
 			public static Par_Wert1_2ByteUnsigned Create(Application application)
 			{
@@ -745,7 +745,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				private Var_Wert1_2ByteUnsigned()
 				{
-					Initialize((ulong)0, (ulong)65535);
+					Initialize(0, 65535);
 				}
 				public static Var_Wert1_2ByteUnsigned Create()
 				{
@@ -765,7 +765,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert2_2ByteUnsigned(Application application)
 			{
 				Application = application;
-				Initialize ((uint)11, AddressAttribute.NotUsed, (uint)2, (ulong)65535, (byte)0, (object)1, ParameterType.unsigned8, Var_Wert2_2ByteUnsigned.Create(), (byte)0, true, 13, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_2ByteUnsigned");
+				Initialize (11, AddressAttribute.NotUsed, 2, 65535, 0, 1, ParameterType.unsigned8, Var_Wert2_2ByteUnsigned.Create(), 0, true, 13, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_2ByteUnsigned");
 			}
 			public static Par_Wert2_2ByteUnsigned Create(Application application)
 			{
@@ -787,7 +787,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				private Var_Wert2_2ByteUnsigned()
 				{
-					Initialize((ulong)0, (ulong)65535);
+					Initialize(0, 65535);
 				}
 				public static Var_Wert2_2ByteUnsigned Create()
 				{
@@ -806,7 +806,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert1_4ByteFloat(Application application)
 			{
 				Application = application;
-				Initialize ((uint)5, AddressAttribute.NotUsed, (uint)4, (ulong)4294967295, (byte)0, (object)0D, ParameterType.generic16Float, Var_Wert1_4ByteFloat.Create(), (byte)0, true, 14, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_4ByteFloat");
+				Initialize (5, AddressAttribute.NotUsed, 4, 4294967295, 0, (object)0D, ParameterType.generic16Float, Var_Wert1_4ByteFloat.Create(), 0, true, 14, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_4ByteFloat");
 			}
 			public static Par_Wert1_4ByteFloat Create(Application application)
 			{
@@ -853,7 +853,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert2_4ByteFloat(Application application)
 			{
 				Application = application;
-				Initialize ((uint)9, AddressAttribute.NotUsed, (uint)4, (ulong)4294967295, (byte)0, (object)1D, ParameterType.generic16Float, Var_Wert2_4ByteFloat.Create(), (byte)0, true, 15, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_4ByteFloat");
+				Initialize (9, AddressAttribute.NotUsed, 4, 4294967295, 0, (object)1D, ParameterType.generic16Float, Var_Wert2_4ByteFloat.Create(), 0, true, 15, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_4ByteFloat");
 			}
 			public static Par_Wert2_4ByteFloat Create(Application application)
 			{
@@ -894,7 +894,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert1_4ByteSigned(Application application)
 			{
 				Application = application;
-				Initialize ((uint)5, AddressAttribute.NotUsed, (uint)4, (ulong)4294967295, (byte)0, (object)0, ParameterType.signed16, Var_Wert1_4ByteSigned.Create(), (byte)0, true, 16, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_4ByteSigned");
+				Initialize (5, AddressAttribute.NotUsed, 4, 4294967295, 0, 0, ParameterType.signed16, Var_Wert1_4ByteSigned.Create(), 0, true, 16, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_4ByteSigned");
 			}
 			public static Par_Wert1_4ByteSigned Create(Application application)
 			{
@@ -939,7 +939,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert2_4ByteSigned(Application application)
 			{
 				Application = application;
-				Initialize ((uint)9, AddressAttribute.NotUsed, (uint)4, (ulong)4294967295, (byte)0, (object)1, ParameterType.signed16, Var_Wert2_4ByteSigned.Create(), (byte)0, true, 17, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_4ByteSigned");
+				Initialize (9, AddressAttribute.NotUsed, 4, 4294967295, 0, 1, ParameterType.signed16, Var_Wert2_4ByteSigned.Create(), 0, true, 17, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_4ByteSigned");
 			}
 			public static Par_Wert2_4ByteSigned Create(Application application)
 			{
@@ -980,7 +980,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert1_4ByteUnsigned(Application application)
 			{
 				Application = application;
-				Initialize ((uint)5, AddressAttribute.NotUsed, (uint)4, (ulong)4294967295, (byte)0, (object)0, ParameterType.unsigned8, Var_Wert1_4ByteUnsigned.Create(), (byte)0, true, 18, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_4ByteUnsigned");
+				Initialize (5, AddressAttribute.NotUsed, 4, 4294967295, 0, 0, ParameterType.unsigned8, Var_Wert1_4ByteUnsigned.Create(), 0, true, 18, "Text_Wert1_0", "hlpTxt$App_WertWippeTBA$Par_Wert1_4ByteUnsigned");
 			}
 			public static Par_Wert1_4ByteUnsigned Create(Application application)
 			{
@@ -1005,7 +1005,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				private Var_Wert1_4ByteUnsigned()
 				{
-					Initialize((ulong)0, (ulong)4294967295);
+					Initialize(0, 4294967295);
 				}
 				public static Var_Wert1_4ByteUnsigned Create()
 				{
@@ -1025,7 +1025,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Par_Wert2_4ByteUnsigned(Application application)
 			{
 				Application = application;
-				Initialize ((uint)9, AddressAttribute.NotUsed, (uint)4, (ulong)4294967295, (byte)0, (object)1, ParameterType.unsigned8, Var_Wert2_4ByteUnsigned.Create(), (byte)0, true, 19, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_4ByteUnsigned");
+				Initialize (9, AddressAttribute.NotUsed, 4, 4294967295, 0, 1, ParameterType.unsigned8, Var_Wert2_4ByteUnsigned.Create(), 0, true, 19, "Text_Wert2_0", "hlpTxt$App_WertWippeTBA$Par_Wert2_4ByteUnsigned");
 			}
 			public static Par_Wert2_4ByteUnsigned Create(Application application)
 			{
@@ -1047,7 +1047,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				private Var_Wert2_4ByteUnsigned()
 				{
-					Initialize((ulong)0, (ulong)4294967295);
+					Initialize(0, 4294967295);
 				}
 				public static Var_Wert2_4ByteUnsigned Create()
 				{

@@ -97,18 +97,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                        // string throws FormatException out of this getter.
                                        if (Application.Parameters[0].Parameters[0].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 1)
                     {
-                        ObjectType datatyp = ObjectType.Percent1;
-                        // The chosen constant is compared with ObjectType.ParameterType. base.Type
-                        // is returned only if the two are equal; otherwise the constant itself is
-                        // returned. Every branch below repeats this check with its own constant.
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Percent1;
                     }
                                         // Each test repeats the Exists and value lookups instead
                                         // of keeping them in a local, so one read can query the
@@ -116,87 +105,31 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                         // wins.
                                         if (Application.Parameters[0].Parameters[0].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 2)
                     {
-                        ObjectType datatyp = ObjectType.Unsigned1;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Unsigned1;
                     }
                                         if (Application.Parameters[0].Parameters[0].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 3)
                     {
-                        ObjectType datatyp = ObjectType.Float2;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Float2;
                     }
                                         if (Application.Parameters[0].Parameters[0].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 4)
                     {
-                        ObjectType datatyp = ObjectType.Signed2;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Signed2;
                     }
                                         if (Application.Parameters[0].Parameters[0].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 5)
                     {
-                        ObjectType datatyp = ObjectType.Unsigned2;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Unsigned2;
                     }
                                         if (Application.Parameters[0].Parameters[0].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 6)
                     {
-                        ObjectType datatyp = ObjectType.Float4;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Float4;
                     }
                                         if (Application.Parameters[0].Parameters[0].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 7)
                     {
-                        ObjectType datatyp = ObjectType.Signed4;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Signed4;
                     }
                                         if (Application.Parameters[0].Parameters[0].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 8)
                     {
-                        ObjectType datatyp = ObjectType.Unsigned4;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Unsigned4;
                     }
                     // Reached for a hidden selector or for a value outside 1 to 8, so selector
                     // value 0 yields Bit1.
@@ -238,99 +171,35 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                        // ParameterIndex enum records.
                                        if (Application.Parameters[0].Parameters[1].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 1)
                     {
-                        ObjectType datatyp = ObjectType.Percent1;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Percent1;
                     }
                                         if (Application.Parameters[0].Parameters[1].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 2)
                     {
-                        ObjectType datatyp = ObjectType.Unsigned1;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Unsigned1;
                     }
                                         if (Application.Parameters[0].Parameters[1].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 3)
                     {
-                        ObjectType datatyp = ObjectType.Float2;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Float2;
                     }
                                         if (Application.Parameters[0].Parameters[1].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 4)
                     {
-                        ObjectType datatyp = ObjectType.Signed2;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Signed2;
                     }
                                         if (Application.Parameters[0].Parameters[1].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 5)
                     {
-                        ObjectType datatyp = ObjectType.Unsigned2;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Unsigned2;
                     }
                                         if (Application.Parameters[0].Parameters[1].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 6)
                     {
-                        ObjectType datatyp = ObjectType.Float4;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Float4;
                     }
                                         if (Application.Parameters[0].Parameters[1].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 7)
                     {
-                        ObjectType datatyp = ObjectType.Signed4;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Signed4;
                     }
                                         if (Application.Parameters[0].Parameters[1].Exists  && Convert.ToInt64(Application.Parameters[0].Parameters[1].ParameterValue) == 8)
                     {
-                        ObjectType datatyp = ObjectType.Unsigned4;
-                        if (datatyp != ObjectType.ParameterType)
-                        {
-                            return datatyp;
-                        }
-                        else
-                        {
-                            return base.Type;
-                        }
+                        return ObjectType.Unsigned4;
                     }
                     // Falls back to Bit1 when Par_Objekttyp1 is hidden or its value lies outside 1
                     // to 8.

@@ -1079,7 +1079,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			/// <summary>
 			/// Kurz Wert1 in the 0–255 group, which requires sel = 2. At sel = 2 both objects
-			/// report 0x04.
+			/// report Unsigned1.
 			/// </summary>
 			public class Par_kurzBed_Wert1_1Byte0_255 : MELMENEX.jaltaLor.ProductData.Parameter
 			{
@@ -1278,7 +1278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			/// <summary>
 			/// Kurz Wert1 in the 2ByteFloat group, which requires sel = 3. At sel = 3 both objects
-			/// report 0x09.
+			/// report Float2.
 			/// </summary>
 			public class Par_kurzBed_Wert1_2ByteFloat : MELMENEX.jaltaLor.ProductData.Parameter
 			{
@@ -1478,7 +1478,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			/// <summary>
 			/// Kurz Wert1 in the 2ByteSigned group, which requires sel = 4. At sel = 4 both objects
-			/// report 0x08.
+			/// report Signed2.
 			/// </summary>
 			public class Par_kurzBed_Wert1_2ByteSigned : MELMENEX.jaltaLor.ProductData.Parameter
 			{
@@ -1677,7 +1677,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			/// <summary>
 			/// Kurz Wert1 in the 2ByteUnsigned group, which requires sel = 5. At sel = 5 both
-			/// objects report 0x07.
+			/// objects report Unsigned2.
 			/// </summary>
 			public class Par_kurzBed_Wert1_2ByteUnsigned : MELMENEX.jaltaLor.ProductData.Parameter
 			{
@@ -1874,7 +1874,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			/// <summary>
 			/// Kurz Wert1 in the 4ByteFloat group, which requires sel = 6. At sel = 6 both objects
-			/// report 0x0E.
+			/// report Float4.
 			/// </summary>
 			public class Par_kurzBed_Wert1_4ByteFloat : MELMENEX.jaltaLor.ProductData.Parameter
 			{
@@ -2072,7 +2072,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			/// <summary>
 			/// Kurz Wert1 in the 4ByteSigned group, which requires sel = 7. At sel = 7 both objects
-			/// report 0x0D.
+			/// report Signed4.
 			/// </summary>
 			public class Par_kurzBed_Wert1_4ByteSigned : MELMENEX.jaltaLor.ProductData.Parameter
 			{
@@ -2271,7 +2271,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			/// <summary>
 			/// Kurz Wert1 in the 4ByteUnsigned group, which requires sel = 8, the highest value any
-			/// getter tests. At sel = 8 both objects report 0x0C.
+			/// getter tests. At sel = 8 both objects report Unsigned4.
 			/// </summary>
 			public class Par_kurzBed_Wert1_4ByteUnsigned : MELMENEX.jaltaLor.ProductData.Parameter
 			{
@@ -2292,7 +2292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					get
 					{
 						// Example: kurz = 1, sel = 8 gives true. A selector of 9 or more matches
-						// no group, so no value entry exists and both objects report 0x0.
+						// no group, so no value entry exists and both objects report Bit1.
 						if ((base.Application.Parameters[0x00].Parameters[0x01].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x01].ParameterValue) == 1 || base.Application.Parameters[0x00].Parameters[0x01].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x01].ParameterValue) == 3) && base.Application.Parameters[0x00].Parameters[0x00].Exists && Convert.ToInt64(base.Application.Parameters[0x00].Parameters[0x00].ParameterValue) == 8)
 						{
 							return true;

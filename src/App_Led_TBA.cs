@@ -5,9 +5,9 @@
  * value. Visibility is computed on demand: each overridden Exists getter reads other parameters'
  * Exists flags and current values through Application.Parameters. The mode choice on the first
  * page therefore cascades into which colour selectors, fixed colour entries, advanced settings and
- * communication objects are active. Lookups mix ParameterIndex enum casts with literal array
- * positions, so array order, enum values and literals must stay aligned. Nothing here writes
- * parameter values; every condition is recomputed each time Exists or Type is read.
+ * communication objects are active. Lookups go through ParameterIndex enum casts, so array order
+ * and enum values must stay aligned. Nothing here writes parameter values; every condition is
+ * recomputed each time Exists or Type is read.
  */
 using System;
 using PDBEnums=MELMENEX.jaltaLor.PDBEnums;
@@ -103,13 +103,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       get
       {
         // Built once, on first access. The page order fixed here, with Pag_Allgemein at position 0
-        // and Pag_Erweitert at position 1, is what App_Led_TBA.ParameterIndex encodes. It is also
-        // what the literal Parameters[0] and Parameters[1] lookups inside every Exists getter rely
-        // on.
+        // and Pag_Erweitert at position 1, is what App_Led_TBA.ParameterIndex encodes and what the
+        // lookups inside every Exists getter rely on.
         if (null==parameters)
         {
-          // Swapping these two entries would make every enum-based lookup and every literal lookup
-          // in the getters below read the wrong page. The getters would then return visibility
+          // Swapping these two entries would make every lookup in the getters below read the
+          // wrong page. The getters would then return visibility
           // taken from unrelated settings rather than failing visibly.
           parameters = new ProductData.Parameter[]
            {
@@ -172,13 +171,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         get
         {
-          // Active only in status-light mode. Par_Betriebsart must exist, and the value at
-          // Parameters[0].Parameters[0], which is that same parameter because its enum value is 0,
-          // must be 0. With Betriebsart = 1, the orientation light, the comparison fails and the
+          // Active only in status-light mode. Par_Betriebsart must exist, and its value must be
+          // 0. With Betriebsart = 1, the orientation light, the comparison fails and the
           // object is hidden. Because && short-circuits, the value is read only when the parameter
           // exists. A stored value that Convert.ToInt64 cannot convert makes this getter throw
           // instead of returning false.
-          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[0].ParameterValue) == 0))  
+          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].ParameterValue) == 0))  
           {
             return true;
           }
@@ -196,9 +194,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Par_StatusObjekttyp exists only when Betriebsart is 0, so in orientation mode this
           // test fails and the getter falls through to Trigger. For example, Betriebsart 0 with
           // StatusObjekttyp 1 yields Percent, and Betriebsart 0 with StatusObjekttyp 0 yields
-          // Trigger. Parameters[0].Parameters[1] is read by literal position and must stay the
-          // Par_StatusObjekttyp slot.
-          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1))  
+          // Trigger.
+          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1))  
           {
             return PDBEnums.ObjectType.Percent;
           }
@@ -249,12 +246,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         get
         {
-          // Depends on the second page: Par_TagNachtBetrieb, index 0 of Pag_Erweitert and read as
-          // Parameters[1].Parameters[0], must exist and hold 1 (Text_aktiviert). That parameter
+          // Depends on the second page: Par_TagNachtBetrieb, index 0 of Pag_Erweitert, must exist
+          // and hold 1 (Text_aktiviert). That parameter
           // exists only while at least one live colour selector on the first page is not off. So
           // with every selector at 0, this object is hidden even if the stored day/night value is
           // still 1.
-          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == 1))  
+          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].ParameterValue) == 1))  
           {
             return true;
           }
@@ -300,11 +297,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         get
         {
-          // Reads Par_Naeherungsfunktion at Pag_Erweitert index 1, through
-          // Parameters[1].Parameters[1], and needs the value 1. Par_LogikNaeherung uses exactly
+          // Reads Par_Naeherungsfunktion at Pag_Erweitert index 1 and needs the value 1. Par_LogikNaeherung uses exactly
           // the same condition, so this object and the inversion setting always appear and
           // disappear together. With the approach function at 0, both are hidden.
-          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[1].ParameterValue) == 1))  
+          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].ParameterValue) == 1))  
           {
             return true;
           }
@@ -351,11 +347,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         get
         {
-          // Reads Parameters[1].Parameters[4], the Par_Alarmfunktion slot, and needs the value 1.
+          // Reads Par_Alarmfunktion at Pag_Erweitert index 4 and needs the value 1.
           // The alarm setting's own Exists joins its terms with a mix of && and ||. Example: in
           // status 1-bit mode with Bereich1_1Bit = 1 and Bereich5_1Bit = 0, Par_TagNachtBetrieb is
           // shown but Par_Alarmfunktion is not, so this object stays hidden in that case.
-          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Alarmfunktion].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[4].ParameterValue) == 1))  
+          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Alarmfunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Alarmfunktion].ParameterValue) == 1))  
           {
             return true;
           }
@@ -402,11 +398,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         get
         {
-          // Reads Parameters[1].Parameters[3], the Par_SzenenSpeicherung slot (enum value 3), and
-          // needs the value 1. The scene setting shares its visibility rule with
+          // Reads Par_SzenenSpeicherung at Pag_Erweitert index 3 and needs the value 1. The scene setting shares its visibility rule with
           // Par_Alarmfunktion, so this object and Obj_Alarm are only offered under the same
           // first-page colour choices.
-          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_SzenenSpeicherung].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[3].ParameterValue) == 1))  
+          if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_SzenenSpeicherung].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_SzenenSpeicherung].ParameterValue) == 1))  
           {
             return true;
           }
@@ -465,9 +460,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Array order is load-bearing. Position n must hold the class whose
             // Pag_Allgemein.ParameterIndex value is n, from Par_Betriebsart at 0 to
-            // Par_FarbeFunktionGruenHell at 45. Exists getters read values by literal positions
-            // such as Parameters[0].Parameters[39] for Par_FarbeFunktion, so inserting a class
-            // anywhere but the end shifts every later literal.
+            // Par_FarbeFunktionGruenHell at 45. Exists getters read values through those enum
+            // values, so inserting a class anywhere but the end shifts every later lookup.
             this.parameters = new MELMENEX.jaltaLor.ProductData.Parameter[]{
              Par_Betriebsart.Create(this), 
              Par_StatusObjekttyp.Create(this), 
@@ -618,8 +612,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_StatusObjekttyp(ProductData.Parameter parameter)
         {
           ParentParameter = parameter;
-          // Created with its own option variable. Its value at position 1 is read by literal index
-          // in Obj_Status.Type and in the Exists getters of every zone selector and of the zone 2
+          // Created with its own option variable. Its value at position 1 is read in
+          // Obj_Status.Type and in the Exists getters of every zone selector and of the zone 2
           // to 4 entries.
           Initialize(21,PDBEnums.AddressAttribute.Index_1,1,64,6,0,PDBEnums.ParameterType.Byte,Var_StatusObjekttyp.Create(),0,true, 5, "Text_ObjekttypfuerStatus_Objekt", "hlpTxt$App_Led_TBA$Par_StatusObjekttyp");
         }
@@ -648,7 +642,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Exists only in status-light mode: Par_Betriebsart must exist and hold 0. In
             // orientation mode this returns false, and every parameter that tests this one's
             // Exists first is hidden too, whatever value it still stores.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[0].ParameterValue) == 0))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].ParameterValue) == 0))  
             {
               return true;
             }
@@ -740,13 +734,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // orientation colour (39), zone 1 (5 or 6) or zone 5 (31 or 32). Example: orientation
             // mode with FarbeFunktion = 2 and TagNacht = 0 shows this setting. Switching TagNacht
             // to 1 hides it. Setting FarbeFunktion to 0 hides both this setting and TagNacht.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[0].ParameterValue) == 0))
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].ParameterValue) == 0))
             {
-              if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != 0) || 
-                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != 0) || 
-                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != 0) || 
-                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != 0) || 
-                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != 0)) 
+              if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) != 0) || 
+                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) != 0) || 
+                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) != 0) || 
+                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) != 0) || 
+                Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) != 0)) 
               {
                 return true;
               }
@@ -940,8 +934,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           ParentParameter = parameter;
           // Like the other user-facing selectors (Bereich1_1Byte, Bereich5_1Bit, Bereich5_1Byte,
           // FarbeFunktion), it passes 0 and Version_1 as its first two arguments, where the fixed
-          // colour entries pass a nonzero value and Index_1. Its value at position 5 is read by
-          // literal index elsewhere.
+          // colour entries pass a nonzero value and Index_1. Its value at position 5 is read
+          // elsewhere.
           Initialize(0,PDBEnums.AddressAttribute.Version_1,1,255,0,2,PDBEnums.ParameterType.Byte,Var_FarbeBereich1_1Bit.Create(),0,true, 211, "Text_FarbefuerAus", "hlpTxt$App_Led_TBA$Par_FarbeBereich1_1Bit");
         }
         #endregion
@@ -970,7 +964,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // already requires Betriebsart 0, and must hold 0. Example: Betriebsart 0 with
             // StatusObjekttyp 0 shows it; StatusObjekttyp 1 hides it and shows
             // Par_FarbeBereich1_1Byte instead.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 0))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 0))  
             {
               return true;
             }
@@ -1060,7 +1054,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // holds 1. This is the exact complement of Par_FarbeBereich1_1Bit's condition, so
             // whenever the status type parameter exists, exactly one of the two zone 1 selectors
             // is active.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1))  
             {
               return true;
             }
@@ -1149,8 +1143,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // StatusObjekttyp. A hidden selector's stored value is ignored because its Exists is
             // tested first. Example: 1-byte mode, Bereich1_1Byte = 0 and a stale Bereich1_1Bit = 2
             // still give true through the second term only.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -1235,8 +1229,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Needs a live zone 1 selector (position 5 or 6) holding 1, red. Example: 1-bit mode
             // with Bereich1_1Bit = 1 shows this entry and Bereich1RotHell, while the Aus and Gruen
             // entries of zone 1 are hidden.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == 1) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == 1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 1) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -1321,8 +1315,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Needs a live zone 1 selector holding 2, green. Example: 1-byte mode with
             // Bereich1_1Byte = 2 shows this entry and Bereich1GruenHell; changing the selector to
             // 1 swaps both for the Rot pair.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == 2) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == 2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 2) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -1405,8 +1399,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Same rule as Bereich1AusDunkel: a live zone 1 selector holding 0. The dim and bright
             // off entries therefore always appear as a pair.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -1489,8 +1483,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Same rule as Bereich1RotDunkel: a live zone 1 selector holding 1. The dim and bright
             // red values of zone 1 therefore appear together.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == 1) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == 1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 1) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -1572,8 +1566,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Same rule as Bereich1GruenDunkel: a live zone 1 selector holding 2. The dim value 6
             // and the bright value 13 therefore show as a pair.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) == 2) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) == 2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 2) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -1658,8 +1652,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // zone 5 1-byte selector at position 32 must hold 0. Because the terms are joined by
             // &&, the 1-bit path never shows zones 2 to 4. Example: StatusObjekttyp 1 with
             // Bereich5_1Byte = 0 shows the Aus entries of zones 2, 3, 4 and 5 at once.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -1742,8 +1736,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Needs the 1-byte status type and Bereich5_1Byte = 1. Example: StatusObjekttyp 1 with
             // Bereich5_1Byte = 1 shows the Rot entries of zones 2, 3, 4 and 5, while
             // Bereich1_1Byte still independently picks zone 1's colour.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -1826,8 +1820,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Needs the 1-byte status type and Bereich5_1Byte = 2. Since the selector holds one
             // value at a time, exactly one of the three dim zone 2 entries exists whenever the
             // 1-byte path is live.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -1910,8 +1904,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Same rule as Bereich2AusDunkel: StatusObjekttyp 1 and Bereich5_1Byte = 0. The dim
             // and bright entries of a zone always come and go together.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -1993,8 +1987,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 1, the same pair of tests as
             // Bereich2RotDunkel.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -2078,8 +2072,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // StatusObjekttyp 1 and Bereich5_1Byte = 2. Example: switching StatusObjekttyp from 1
             // to 0 hides this entry even though Bereich5_1Byte still stores 2, because the first
             // term fails.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -2162,8 +2156,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 0. This is identical to zones 2 and 4, so a
             // change to the zone 5 selector flips all three zones in one step.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -2245,8 +2239,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 1.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -2328,8 +2322,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 2, so this entry pairs with
             // Bereich3GruenHell.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -2410,8 +2404,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 0, the same as Bereich3AusDunkel.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -2492,8 +2486,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 1.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -2574,8 +2568,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 2.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -2659,8 +2653,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // StatusObjekttyp 1 and Bereich5_1Byte = 0. Example: with StatusObjekttyp 1 and
             // Bereich5_1Byte = 0, the twelve off entries of zones 2 to 5 are live (zone 5 through
             // its own rule), plus zone 1's pair if Bereich1_1Byte is also 0.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -2741,8 +2735,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 1.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -2823,8 +2817,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 2.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -2905,8 +2899,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 0, matching Bereich4AusDunkel.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -2987,8 +2981,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 1.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -3069,8 +3063,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // StatusObjekttyp 1 and Bereich5_1Byte = 2.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -3154,7 +3148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Exists on the status-light, 1-bit path only: Par_StatusObjekttyp present and 0, the
             // same rule as Bereich1_1Bit. The two 1-bit selectors are therefore always shown or
             // hidden together.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 0))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 0))  
             {
               return true;
             }
@@ -3242,7 +3236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Status-light, 1-byte path only: Par_StatusObjekttyp present and 1. Example:
             // Betriebsart 0 with StatusObjekttyp 1 shows this selector and Bereich1_1Byte, while
             // both 1-bit selectors are hidden.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[1].ParameterValue) == 1))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1))  
             {
               return true;
             }
@@ -3329,8 +3323,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // at position 32, holding 0. This mirrors the zone 1 rule. Example: 1-bit mode with
             // Bereich5_1Bit = 0 shows this entry, while zones 2 to 4 stay hidden because they
             // require the 1-byte path.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -3412,8 +3406,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // A live zone 5 selector (position 31 or 32) holding 1. The hidden selector's stale
             // value cannot open it, because its Exists is checked first.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == 1) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 1) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -3495,8 +3489,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // A live zone 5 selector holding 2. Example: 1-byte mode with Bereich5_1Byte = 2 shows
             // this entry together with the Gruen entries of zones 2, 3 and 4.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == 2) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 2) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -3577,8 +3571,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // Same rule as Bereich5AusDunkel: a live zone 5 selector holding 0.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 0)) 
             {
               return true;
             }
@@ -3659,8 +3653,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // A live zone 5 selector holding 1, the same rule as Bereich5RotDunkel.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == 1) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 1)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 1) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 1)) 
             {
               return true;
             }
@@ -3741,8 +3735,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // A live zone 5 selector holding 2.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) == 2) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) == 2)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 2) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 2)) 
             {
               return true;
             }
@@ -3798,9 +3792,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Par_FarbeFunktion(ProductData.Parameter parameter)
         {
           ParentParameter = parameter;
-          // The orientation-light selector, stored at position 39. That literal appears in
-          // Par_FarbHelligkeit and in four Pag_Erweitert getters, so this class must stay at that
-          // position.
+          // The orientation-light selector, stored at position 39. Par_FarbHelligkeit and four
+          // Pag_Erweitert getters read it there, so this class must stay at that position.
           Initialize(0,PDBEnums.AddressAttribute.Version_1,1,255,0,1,PDBEnums.ParameterType.Byte,Var_FarbeFunktion.Create(),0,true, 711, "Text_FarbederOrientierungsbeleuchtung", "hlpTxt$App_Led_TBA$Par_FarbeFunktion");
         }
         #endregion
@@ -3828,7 +3821,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Orientation mode only: Par_Betriebsart present and 1. This is the exact opposite of
             // Par_StatusObjekttyp's rule, so when the mode parameter exists, either this selector
             // or the status branch is live, never both.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[0].ParameterValue) == 1))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_Betriebsart].ParameterValue) == 1))  
             {
               return true;
             }
@@ -3914,7 +3907,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Orientation selector present with value 0. Unlike the zone entries, there is only
             // one selector to test, so there is no 1-bit/1-byte alternative here.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == 0))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 0))  
             {
               return true;
             }
@@ -3996,7 +3989,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Orientation selector present with value 1. Example: Betriebsart 1 with FarbeFunktion
             // = 1 shows this entry and Par_FarbeFunktionRotHell and hides the Aus and Gruen pairs.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == 1))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 1))  
             {
               return true;
             }
@@ -4077,7 +4070,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // Orientation selector present with value 2.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == 2))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 2))  
             {
               return true;
             }
@@ -4161,7 +4154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Orientation selector present with value 0, the same rule as
             // Par_FarbeFunktionAusDunkel.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == 0))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 0))  
             {
               return true;
             }
@@ -4243,7 +4236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // Orientation selector present with value 1.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == 1))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 1))  
             {
               return true;
             }
@@ -4326,7 +4319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // Orientation selector present with value 2.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) == 2))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 2))  
             {
               return true;
             }
@@ -4378,25 +4371,23 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       {
         /// <summary>
         /// Each value must equal the position of its class in Pag_Allgemein.Parameters. Getters
-        /// cast these values to choose whose Exists to test, but use plain literals to read values.
-        /// Both resolve to the same slot only while enum, array and literals agree.
+        /// cast these values to choose whose Exists to test and whose value to read, so enum and
+        /// array must agree.
         /// </summary>
         Par_Betriebsart = 0, 
         /// <summary>
-        /// Read by literal index 1 in Obj_Status.Type and in every zone selector and zone 2 to 4
-        /// rule.
+        /// Read in Obj_Status.Type and in every zone selector and zone 2 to 4 rule.
         /// </summary>
         Par_StatusObjekttyp = 1, 
         Par_FarbHelligkeit = 2, 
         Par_FarbeOrientierungAusDunkel = 3, 
         Par_FarbeOrientierungAusHell = 4, 
         /// <summary>
-        /// Position 5 is the literal used for the zone 1 1-bit selector value in the zone 1 entries
-        /// and in all four Pag_Erweitert rules.
+        /// The zone 1 1-bit selector, read by the zone 1 entries and all four Pag_Erweitert rules.
         /// </summary>
         Par_FarbeBereich1_1Bit = 5, 
         /// <summary>
-        /// Position 6 is the literal for the zone 1 1-byte selector value.
+        /// The zone 1 1-byte selector.
         /// </summary>
         Par_FarbeBereich1_1Byte = 6, 
         Par_FarbeBereich1AusDunkel = 7, 
@@ -4424,12 +4415,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Par_FarbeBereich4RotHell = 29, 
         Par_FarbeBereich4GruenHell = 30, 
         /// <summary>
-        /// Position 31 is the literal for the zone 5 1-bit selector value.
+        /// The zone 5 1-bit selector.
         /// </summary>
         Par_FarbeBereich5_1Bit = 31, 
         /// <summary>
-        /// Position 32 is the literal for the zone 5 1-byte selector value, read by the entries of
-        /// zones 2 to 5.
+        /// The zone 5 1-byte selector, read by the entries of zones 2 to 5.
         /// </summary>
         Par_FarbeBereich5_1Byte = 32, 
         Par_FarbeBereich5AusDunkel = 33, 
@@ -4439,8 +4429,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Par_FarbeBereich5RotHell = 37, 
         Par_FarbeBereich5GruenHell = 38, 
         /// <summary>
-        /// Position 39 is the literal for the orientation selector value, read by the orientation
-        /// entries, Par_FarbHelligkeit and every Pag_Erweitert rule.
+        /// The orientation selector, read by the orientation entries, Par_FarbHelligkeit and every
+        /// Pag_Erweitert rule.
         /// </summary>
         Par_FarbeFunktion = 39, 
         Par_FarbeFunktionAusDunkel = 40, 
@@ -4449,7 +4439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         Par_FarbeFunktionAusHell = 43, 
         Par_FarbeFunktionRotHell = 44, 
         /// <summary>
-        /// Last value; a parameter added after it must take 46 so that the existing literals keep
+        /// Last value; a parameter added after it must take 46 so that the existing values keep
         /// pointing at the same classes.
         /// </summary>
         Par_FarbeFunktionGruenHell = 45, 
@@ -4499,9 +4489,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Built once on first access and reused afterwards.
           if(null == this.parameters)
           {
-            // Positions must match Pag_Erweitert.ParameterIndex. The communication objects and
-            // Par_LogikNaeherung read values here through the literals
-            // Parameters[1].Parameters[0], [1], [3] and [4].
+            // Positions must match Pag_Erweitert.ParameterIndex, through which the communication
+            // objects and Par_LogikNaeherung read the values at 0, 1, 3 and 4.
             this.parameters = new MELMENEX.jaltaLor.ProductData.Parameter[]{
              Par_TagNachtBetrieb.Create(this), 
              Par_Naeherungsfunktion.Create(this), 
@@ -4562,11 +4551,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // (39), zone 1 (5 or 6) or zone 5 (31 or 32), all joined by ||. Example: status 1-byte
             // mode with Bereich1_1Byte = 0 and Bereich5_1Byte = 2 is true through the last term;
             // with both at 0 it is hidden.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) != 0)) 
             {
               return true;
             }
@@ -4651,11 +4640,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             // Identical rule to Par_TagNachtBetrieb: any live colour selector that is not off,
             // joined by ||. These two settings therefore always share visibility.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) != 0)) 
             {
               return true;
             }
@@ -4741,7 +4730,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Depends only on Par_Naeherungsfunktion: it must exist and hold 1. Through that
             // parameter it inherits the first-page rule, so an all-off colour configuration hides
             // it as well.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].Exists && (Convert.ToInt64(this.Application.Parameters[1].Parameters[1].ParameterValue) == 1))  
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Erweitert].Parameters[(int)App_Led_TBA.Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].ParameterValue) == 1))  
             {
               return true;
             }
@@ -4827,11 +4816,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // && zone5 1-bit(31)) || (zone1 1-byte(6) && zone5 1-byte(32)), each term also needing
             // Exists and a nonzero value. Example: 1-byte mode with Bereich1_1Byte = 1 and
             // Bereich5_1Byte = 0 gives false; setting Bereich5_1Byte to 2 gives true.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != 0) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != 0) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) != 0) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) != 0) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) != 0)) 
             {
               return true;
             }
@@ -4918,11 +4907,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // nonzero) || (both 1-byte zone selectors nonzero). Example: 1-bit mode with
             // Bereich1_1Bit = 2 and Bereich5_1Bit = 1 is true through the middle term; with
             // Bereich5_1Bit = 0 it is false.
-            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[39].ParameterValue) != 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[5].ParameterValue) != 0) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[31].ParameterValue) != 0) || 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[6].ParameterValue) != 0) && 
-              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[0].Parameters[32].ParameterValue) != 0)) 
+            if (Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) != 0) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) != 0) || 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) != 0) && 
+              Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && (Convert.ToInt64(this.Application.Parameters[(int)App_Led_TBA.ParameterIndex.Pag_Allgemein].Parameters[(int)App_Led_TBA.Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) != 0)) 
             {
               return true;
             }
@@ -4974,9 +4963,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       public enum ParameterIndex
       {
         /// <summary>
-        /// Values must equal positions in Pag_Erweitert.Parameters. The communication objects read
-        /// the same slots through literals (0, 1, 3, 4), so reordering the array breaks both kinds
-        /// of lookup together.
+        /// Values must equal positions in Pag_Erweitert.Parameters, which the communication objects
+        /// read through them (0, 1, 3, 4).
         /// </summary>
         Par_TagNachtBetrieb = 0, 
         Par_Naeherungsfunktion = 1, 
@@ -4994,8 +4982,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     public enum ParameterIndex
     {
       /// <summary>
-      /// Every cross-page lookup starts with this cast or with the matching literal 0 or 1, so the
-      /// page order in App_Led_TBA.Parameters must not change.
+      /// Every cross-page lookup starts with this cast, so the page order in
+      /// App_Led_TBA.Parameters must not change.
       /// </summary>
       Pag_Allgemein = 0, 
       Pag_Erweitert = 1, 

@@ -120,11 +120,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // null into 0. For example, a stored 4 returns true, while a stored 3
                             // or a null value falls through to false.
                             if (
-                                    Application.Parameters[(Int32)App_ObjektRTR.ParameterIndex.Pag_Regelung].Parameters[2].Parameters[1].Exists
+                                    Application.Parameters[(Int32)App_ObjektRTR.ParameterIndex.Pag_Regelung].Parameters[(Int32)Pag_Regelung.ParameterIndex.Pag_RegelungKuehlen].Parameters[(Int32)Pag_Regelung.Pag_RegelungKuehlen.ParameterIndex.Par_ReglertypKuehlen].Exists
  
                                     && 
                                     
-                                    Convert.ToInt64(Application.Parameters[(Int32)App_ObjektRTR.ParameterIndex.Pag_Regelung].Parameters[2].Parameters[1].ParameterValue) == 4
+                                    Convert.ToInt64(Application.Parameters[(Int32)App_ObjektRTR.ParameterIndex.Pag_Regelung].Parameters[(Int32)Pag_Regelung.ParameterIndex.Pag_RegelungKuehlen].Parameters[(Int32)Pag_Regelung.Pag_RegelungKuehlen.ParameterIndex.Par_ReglertypKuehlen].ParameterValue) == 4
                             )
                             { return true; }
                             return false;
@@ -197,11 +197,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // to exist, so this gate hides them too.
                             if (!ParentParameter.Exists) { return false; }
                             if (
-                                Application.Parameters[(Int32)App_ObjektRTR.ParameterIndex.Pag_Regelung].Parameters[2].Parameters[1].Exists
+                                Application.Parameters[(Int32)App_ObjektRTR.ParameterIndex.Pag_Regelung].Parameters[(Int32)Pag_Regelung.ParameterIndex.Pag_RegelungKuehlen].Parameters[(Int32)Pag_Regelung.Pag_RegelungKuehlen.ParameterIndex.Par_ReglertypKuehlen].Exists
 
                                 &&
 
-                                Convert.ToInt64(Application.Parameters[(Int32)App_ObjektRTR.ParameterIndex.Pag_Regelung].Parameters[2].Parameters[1].ParameterValue) == 4
+                                Convert.ToInt64(Application.Parameters[(Int32)App_ObjektRTR.ParameterIndex.Pag_Regelung].Parameters[(Int32)Pag_Regelung.ParameterIndex.Pag_RegelungKuehlen].Parameters[(Int32)Pag_Regelung.Pag_RegelungKuehlen.ParameterIndex.Par_ReglertypKuehlen].ParameterValue) == 4
                             )
                             { return true; }
                             return false;
@@ -402,11 +402,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             if (!ParentParameter.Exists) { return false; }
                             if (
-                                    Application.Parameters[(Int32)App_ObjektRTR.ParameterIndex.Pag_Regelung].Parameters[2].Parameters[1].Exists
+                                    Application.Parameters[(Int32)App_ObjektRTR.ParameterIndex.Pag_Regelung].Parameters[(Int32)Pag_Regelung.ParameterIndex.Pag_RegelungKuehlen].Parameters[(Int32)Pag_Regelung.Pag_RegelungKuehlen.ParameterIndex.Par_ReglertypKuehlen].Exists
 
                                     &&
 
-                                    Convert.ToInt64(Application.Parameters[(Int32)App_ObjektRTR.ParameterIndex.Pag_Regelung].Parameters[2].Parameters[1].ParameterValue) == 4 
+                                    Convert.ToInt64(Application.Parameters[(Int32)App_ObjektRTR.ParameterIndex.Pag_Regelung].Parameters[(Int32)Pag_Regelung.ParameterIndex.Pag_RegelungKuehlen].Parameters[(Int32)Pag_Regelung.Pag_RegelungKuehlen.ParameterIndex.Par_ReglertypKuehlen].ParameterValue) == 4 
                             )
                             { return true; }
                             return false;

@@ -61,7 +61,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					/// Value object for the lower hysteresis, bounded 0 to 255, the full span of an
 					/// unsigned byte.
 					/// </summary>
-					new public class Var_UntereHystereseKuehlstufe2 : VariableUnSigned
+					public class Var_UntereHystereseKuehlstufe2 : VariableUnSigned
 					{
 						/// <summary>
 						/// Private so that instances come only from Create below.
@@ -80,7 +80,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// </summary>
 				public class Par_PWMZyklSendenStellgroesseKuehlstufe2 : Parameter
 				{
-					new public class Var_PWMZyklSendenStellgroesseKuehlstufe2 : VariableUnSigned
+					public class Var_PWMZyklSendenStellgroesseKuehlstufe2 : VariableUnSigned
 					{
 						/// <summary>
 						/// Bounds 1 to 60. Both fit the UInt8 type that the parameter declares, so
@@ -235,7 +235,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					/// Two-option enum: 0 for deactivated and 1 for activated. The setting at index
 					/// 2 of this page tests these values for 1.
 					/// </summary>
-					new public class Var_SollConf_KondenswasserAlarm : VariableEnum
+					public class Var_SollConf_KondenswasserAlarm : VariableEnum
 					{
 						private Var_SollConf_KondenswasserAlarm()
 						{
@@ -299,7 +299,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				}
 				public class Par_SollConf_TaupunktAlarm : Parameter
 				{
-					new public class Var_SollConf_TaupunktAlarm : VariableEnum
+					public class Var_SollConf_TaupunktAlarm : VariableEnum
 					{
 						private Var_SollConf_TaupunktAlarm()
 						{
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// </summary>
 				public class Par_SollConf_VerhaltenTaupunktAlarm : Parameter
 				{
-					new public class Var_SollConf_VerhaltenTaupunktAlarm : VariableEnum
+					public class Var_SollConf_VerhaltenTaupunktAlarm : VariableEnum
 					{
 						private Var_SollConf_VerhaltenTaupunktAlarm()
 						{
@@ -503,7 +503,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// </summary>
 				public class Par_CFFancoil1_AutoAusSendenVisible : Parameter
 				{
-					new public class Var_CFFancoil1_AutoAusSendenVisible : VariableEnum
+					public class Var_CFFancoil1_AutoAusSendenVisible : VariableEnum
 					{
 						private Var_CFFancoil1_AutoAusSendenVisible()
 						{
@@ -571,7 +571,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public class Par_CFFancoil1_AutoAusSendenInvisible : Parameter
 				{
-					new public class Var_CFFancoil1_AutoAusSendenInvisible : VariableEnum
+					public class Var_CFFancoil1_AutoAusSendenInvisible : VariableEnum
 					{
 						private Var_CFFancoil1_AutoAusSendenInvisible()
 						{
@@ -635,7 +635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public class Par_CFFancoil1_ManuellSchaltenLuefterstufen : Parameter
 				{
-					new public class Var_CFFancoil1_ManuellSchaltenLuefterstufen : VariableEnum
+					public class Var_CFFancoil1_ManuellSchaltenLuefterstufen : VariableEnum
 					{
 						private Var_CFFancoil1_ManuellSchaltenLuefterstufen()
 						{
@@ -699,7 +699,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 				public partial class Par_CFFancoil1_ManuellSchaltenFrost : Parameter
 				{
-					new public partial class Var_CFFancoil1_ManuellSchaltenFrost : VariableEnum
+					public partial class Var_CFFancoil1_ManuellSchaltenFrost : VariableEnum
 					{
 						/// <summary>
 						/// Same two options as the other on/off settings; the value object is built

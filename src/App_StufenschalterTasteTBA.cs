@@ -156,7 +156,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // parameter exists. The threshold is this object's level shifted left by the
                     // count parameter's Shift. With the default count of 2 and a Shift of 0, 2 >=
                     // (2 << 0) holds, so this object is present.
-                    if((((Element)this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte]).Exists == true) && (Convert.ToInt64(this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].ParameterValue) >= (2 << this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].Shift))) {
+                    if((this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].Exists == true) && (Convert.ToInt64(this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].ParameterValue) >= (2 << this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].Shift))) {
                         return(true);
                     }
                     return(false);
@@ -192,7 +192,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get {
                     // With the default count of 2 and a Shift of 0, 2 >= 3 is false, so this
                     // object stays absent until the count is raised to 3 or more.
-                    if((((Element)this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte]).Exists == true) && (Convert.ToInt64(this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].ParameterValue) >= (3 << this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].Shift))) {
+                    if((this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].Exists == true) && (Convert.ToInt64(this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].ParameterValue) >= (3 << this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].Shift))) {
                         return(true);
                     }
                     return(false);
@@ -228,7 +228,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 get {
                     // With a Shift of 0, a count of 4 or 5 makes this true, while a count of 3
                     // gives 3 >= 4, which is false.
-                    if((((Element)this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte]).Exists == true) && (Convert.ToInt64(this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].ParameterValue) >= (4 << this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].Shift))) {
+                    if((this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].Exists == true) && (Convert.ToInt64(this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].ParameterValue) >= (4 << this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].Shift))) {
                         return(true);
                     }
                     return(false);
@@ -265,7 +265,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Var_AnzahlObjekte caps the count at 5, so with a Shift of 0 only the maximum
                     // value satisfies 5 >= 5. At a count of 4, objects one to four are present and
                     // this one is not.
-                    if((((Element)this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte]).Exists == true) && (Convert.ToInt64(this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].ParameterValue) >= (5 << this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].Shift))) {
+                    if((this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].Exists == true) && (Convert.ToInt64(this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].ParameterValue) >= (5 << this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Allgemein].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Allgemein.ParameterIndex.Par_AnzahlObjekte].Shift))) {
                         return(true);
                     }
                     return(false);
@@ -573,7 +573,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // exists and holds 1. With the default of 1 this parameter is present, and
                         // a value of 0 makes it absent. The && skips reading the value when the
                         // switch does not exist.
-                        if((((Element)this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Erweitert].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Erweitert.ParameterIndex.Par_Langbedienung]).Exists == true) && (Convert.ToInt64(this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Erweitert].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Erweitert.ParameterIndex.Par_Langbedienung].ParameterValue) == 1)) {
+                        if((this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Erweitert].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Erweitert.ParameterIndex.Par_Langbedienung].Exists == true) && (Convert.ToInt64(this.Application.Parameters[(Int32)App_StufenschalterTasteTBA.ParameterIndex.Pag_Erweitert].Parameters[(Int32)App_StufenschalterTasteTBA.Pag_Erweitert.ParameterIndex.Par_Langbedienung].ParameterValue) == 1)) {
                             return(true);
                         }
                         return(false);

@@ -33,13 +33,7 @@ namespace MELMENEX.jaltaLor.ProductData
 		}
 	}
 
-	/// <summary>What parameters and communication objects share: whether they exist under the current values.</summary>
-	public abstract class Element
-	{
-		public virtual bool Exists => true;
-	}
-
-	public class Parameter : Element
+	public class Parameter
 	{
 		private Application application;
 		protected Parameter[] parameters;
@@ -53,6 +47,7 @@ namespace MELMENEX.jaltaLor.ProductData
 
 		public Parameter ParentParameter { get; set; }
 		public virtual Parameter[] Parameters => parameters ?? Array.Empty<Parameter>();
+		public virtual bool Exists => true;
 
 		/// <summary>Starts at Initialize's sixth argument; the host sets it. For a VariableEnum it is the
 		/// position of the chosen option in the order the options were added.</summary>
@@ -89,12 +84,13 @@ namespace MELMENEX.jaltaLor.ProductData
 		public Variable Range { get; set; }
 	}
 
-	public class CommunicationObject : Element
+	public class CommunicationObject
 	{
 		private ObjectType type;
 
 		public Application Application { get; set; }
 		public int Number { get; private set; }
+		public virtual bool Exists => true;
 		public virtual bool Visible => true;
 		public virtual ObjectType Type => type;
 		protected virtual string NameResourceID { get; set; }

@@ -401,7 +401,7 @@ Par_TimoutLuefterHeizen.Create(this),
                     /// a Shift of 2, stage 1 needs 4 or more. A value of 12 then shows stages 1 to
                     /// 3 (thresholds 4, 8 and 12) and hides stages 4 and 5 (16 and 20).
                     /// </summary>
-                    public override bool Exists { get { return (ParentParameter.Exists && ((Application.Parameters[8].Parameters[0].Parameters[4].Exists && System.Convert.ToInt64(Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue) >= (1 << (int)Application.Parameters[8].Parameters[0].Parameters[4].Shift)) && (Application.Parameters[7].Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 4))); } }
+                    public override bool Exists { get { return (ParentParameter.Exists && ((Application.Parameters[8].Parameters[0].Parameters[4].Exists && System.Convert.ToInt64(Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue) >= (1 << Application.Parameters[8].Parameters[0].Parameters[4].Shift)) && (Application.Parameters[7].Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 4))); } }
 
                     public class Var_StellgroesseLuefterstufe1Heizen : VariableUnSigned
                     {
@@ -435,7 +435,7 @@ Par_TimoutLuefterHeizen.Create(this),
                     /// Same test as stage 1, with the threshold 2 &lt;&lt; Shift; each further step
                     /// in the referenced value reveals one more stage.
                     /// </summary>
-                    public override bool Exists { get { return (ParentParameter.Exists && ((Application.Parameters[8].Parameters[0].Parameters[4].Exists && System.Convert.ToInt64(Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue) >= (2 << (int)Application.Parameters[8].Parameters[0].Parameters[4].Shift)) && (Application.Parameters[7].Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 4))); } }
+                    public override bool Exists { get { return (ParentParameter.Exists && ((Application.Parameters[8].Parameters[0].Parameters[4].Exists && System.Convert.ToInt64(Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue) >= (2 << Application.Parameters[8].Parameters[0].Parameters[4].Shift)) && (Application.Parameters[7].Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 4))); } }
 
                     public class Var_StellgroesseLuefterstufe2Heizen : VariableUnSigned
                     {
@@ -465,10 +465,9 @@ Par_TimoutLuefterHeizen.Create(this),
                     }
 
                     /// <summary>
-                    /// The threshold is 3 &lt;&lt; Shift; Shift is cast to int because the &lt;&lt;
-                    /// operator needs an int count.
+                    /// The threshold is 3 &lt;&lt; Shift.
                     /// </summary>
-                    public override bool Exists { get { return (ParentParameter.Exists && ((Application.Parameters[8].Parameters[0].Parameters[4].Exists && System.Convert.ToInt64(Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue) >= (3 << (int)Application.Parameters[8].Parameters[0].Parameters[4].Shift)) && (Application.Parameters[7].Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 4))); } }
+                    public override bool Exists { get { return (ParentParameter.Exists && ((Application.Parameters[8].Parameters[0].Parameters[4].Exists && System.Convert.ToInt64(Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue) >= (3 << Application.Parameters[8].Parameters[0].Parameters[4].Shift)) && (Application.Parameters[7].Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 4))); } }
 
                     public class Var_StellgroesseLuefterstufe3Heizen : VariableUnSigned
                     {
@@ -502,7 +501,7 @@ Par_TimoutLuefterHeizen.Create(this),
                     /// the stage number, the visible stages always form a run that starts at stage
                     /// 1.
                     /// </summary>
-                    public override bool Exists { get { return (ParentParameter.Exists && ((Application.Parameters[8].Parameters[0].Parameters[4].Exists && System.Convert.ToInt64(Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue) >= (4 << (int)Application.Parameters[8].Parameters[0].Parameters[4].Shift)) && (Application.Parameters[7].Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 4))); } }
+                    public override bool Exists { get { return (ParentParameter.Exists && ((Application.Parameters[8].Parameters[0].Parameters[4].Exists && System.Convert.ToInt64(Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue) >= (4 << Application.Parameters[8].Parameters[0].Parameters[4].Shift)) && (Application.Parameters[7].Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 4))); } }
 
                     public class Var_StellgroesseLuefterstufe4Heizen : VariableUnSigned
                     {
@@ -537,7 +536,7 @@ Par_TimoutLuefterHeizen.Create(this),
                     /// Highest threshold, 5 &lt;&lt; Shift; with a Shift of 0 this stage needs a
                     /// value of at least 5.
                     /// </summary>
-                    public override bool Exists { get { return (ParentParameter.Exists && ((Application.Parameters[8].Parameters[0].Parameters[4].Exists && System.Convert.ToInt64(Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue) >= (5 << (int)Application.Parameters[8].Parameters[0].Parameters[4].Shift)) && (Application.Parameters[7].Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 4))); } }
+                    public override bool Exists { get { return (ParentParameter.Exists && ((Application.Parameters[8].Parameters[0].Parameters[4].Exists && System.Convert.ToInt64(Application.Parameters[8].Parameters[0].Parameters[4].ParameterValue) >= (5 << Application.Parameters[8].Parameters[0].Parameters[4].Shift)) && (Application.Parameters[7].Parameters[0].Parameters[1].Exists && System.Convert.ToInt64(Application.Parameters[7].Parameters[0].Parameters[1].ParameterValue) == 4))); } }
                 }
             }
         }

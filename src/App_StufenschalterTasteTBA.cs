@@ -280,12 +280,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         public class Pag_Allgemein : MELMENEX.jaltaLor.ProductData.Parameter {
             private Pag_Allgemein(Application application) {
                 this.Application  = application;
-                // Both pages pass paramIdx 0U, address 1 and the full mask 255. They differ in
+                // Both pages pass address 0, length 1 and the full mask 255. They differ in
                 // nameKey and in visibleInTreeView, 10 here and 11 on the advanced page.
                 this.Initialize(
-                    0U	// paramIdx
+                    0U	// memAddress
                     , AddressAttribute.No_Eeprom	// auto
-                    , 1U	// memAddress
+                    , 1U	// memLength
                     , 255U	// memBitMask
                     , 0	// memBitPos
                     , null	// defValue
@@ -332,14 +332,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             public class Par_AnzahlObjekte : MELMENEX.jaltaLor.ProductData.Parameter {
                 private Par_AnzahlObjekte(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     this.ParentParameter  = parameter;
-                    // Stored in the top three bits of address 1. Mask 224 is binary 11100000, and
+                    // Stored in the top three bits of address 9. Mask 224 is binary 11100000, and
                     // position 5 shifts it down to a field of 0 to 7, which holds the range 1 to
                     // 5. The advanced page's settings use bits 1 to 4 of the same address, so
                     // their masks must not overlap this one.
                     this.Initialize(
-                        9U	// paramIdx
+                        9U	// memAddress
                         , AddressAttribute.Don_Care	// auto
-                        , 1U	// memAddress
+                        , 1U	// memLength
                         , 224U	// memBitMask
                         , 5	// memBitPos
                         , 2	// defValue
@@ -380,13 +380,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             public class Par_ZeitAuswertung : MELMENEX.jaltaLor.ProductData.FreeTimer {
                 private Par_ZeitAuswertung(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     this.ParentParameter  = parameter;
-                    // Uses address 2 with the full mask 255, so it shares no bits with the
-                    // settings at address 1. The default 3000 lies on the step grid: (3000 - 2000)
+                    // Uses two bytes at address 7, so it shares no bits with the settings at
+                    // address 9. The default 3000 lies on the step grid: (3000 - 2000)
                     // / 100 = 10 steps above the minimum.
                     this.Initialize(
-                        7U	// paramIdx
+                        7U	// memAddress
                         , AddressAttribute.Don_Care	// auto
-                        , 2U	// memAddress
+                        , 2U	// memLength
                         , 255U	// memBitMask
                         , 8	// memBitPos
                         , 3000	// defValue
@@ -437,9 +437,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Like the general page, it passes No_Eeprom, a null default and a null variable,
                 // so the page itself stores nothing.
                 this.Initialize(
-                    0U	// paramIdx
+                    0U	// memAddress
                     , AddressAttribute.No_Eeprom	// auto
-                    , 1U	// memAddress
+                    , 1U	// memLength
                     , 255U	// memBitMask
                     , 0	// memBitPos
                     , null	// defValue
@@ -493,12 +493,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             public class Par_Langbedienung : MELMENEX.jaltaLor.ProductData.Parameter {
                 private Par_Langbedienung(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     this.ParentParameter  = parameter;
-                    // A single bit: mask 8 is bit 3 of address 1, matching position 3. It is the
+                    // A single bit: mask 8 is bit 3 of address 9, matching position 3. It is the
                     // only advanced setting created with isVisible false.
                     this.Initialize(
-                        9U	// paramIdx
+                        9U	// memAddress
                         , AddressAttribute.Don_Care	// auto
-                        , 1U	// memAddress
+                        , 1U	// memLength
                         , 8U	// memBitMask
                         , 3	// memBitPos
                         , 1	// defValue
@@ -540,9 +540,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // 300) / 100 = 1. The variable created here is this class's own nested
                     // Var_ZeitAuswertung, with limits of 300 to 2500.
                     this.Initialize(
-                        5U	// paramIdx
+                        5U	// memAddress
                         , AddressAttribute.Don_Care	// auto
-                        , 2U	// memAddress
+                        , 2U	// memLength
                         , 255U	// memBitMask
                         , 8	// memBitPos
                         , 400	// defValue
@@ -604,11 +604,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             public class Par_ObjektSenden : MELMENEX.jaltaLor.ProductData.Parameter {
                 private Par_ObjektSenden(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     this.ParentParameter  = parameter;
-                    // A single bit: mask 4 is bit 2 of address 1, matching position 2.
+                    // A single bit: mask 4 is bit 2 of address 9, matching position 2.
                     this.Initialize(
-                        9U	// paramIdx
+                        9U	// memAddress
                         , AddressAttribute.Don_Care	// auto
-                        , 1U	// memAddress
+                        , 1U	// memLength
                         , 4U	// memBitMask
                         , 2	// memBitPos
                         , 1	// defValue
@@ -646,12 +646,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             public class Par_Objektwerte : MELMENEX.jaltaLor.ProductData.Parameter {
                 private Par_Objektwerte(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     this.ParentParameter  = parameter;
-                    // A single bit: mask 16 is bit 4 of address 1, matching position 4, just below
+                    // A single bit: mask 16 is bit 4 of address 9, matching position 4, just below
                     // the three count bits.
                     this.Initialize(
-                        9U	// paramIdx
+                        9U	// memAddress
                         , AddressAttribute.Don_Care	// auto
-                        , 1U	// memAddress
+                        , 1U	// memLength
                         , 16U	// memBitMask
                         , 4	// memBitPos
                         , 0	// defValue
@@ -689,13 +689,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             public class Par_Bitmuster : MELMENEX.jaltaLor.ProductData.Parameter {
                 private Par_Bitmuster(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     this.ParentParameter  = parameter;
-                    // A single bit: mask 2 is bit 1 of address 1. Address 1 is laid out as bit 1
+                    // A single bit: mask 2 is bit 1 of address 9. Address 9 is laid out as bit 1
                     // pattern, bit 2 sending, bit 3 long press, bit 4 values, and bits 5 to 7
                     // count. No shown parameter uses bit 0.
                     this.Initialize(
-                        9U	// paramIdx
+                        9U	// memAddress
                         , AddressAttribute.Don_Care	// auto
-                        , 1U	// memAddress
+                        , 1U	// memLength
                         , 2U	// memBitMask
                         , 1	// memBitPos
                         , 0	// defValue
